@@ -1,0 +1,31 @@
+using System.Xml.Serialization;
+using System;
+using System.Xml.Schema;
+using System.Xml; 
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Collections;
+
+namespace Teamcenter.Schemas.Internal.Mrocore._2009_06.Mrocore{
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/MROCore/2009-06/MROCore", IsNullable=false)]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public class DisplayUtilizationInput : object {
+    private DisplayUtilizationInfo[] InputInfoField;
+    [System.Xml.Serialization.XmlElementAttribute("inputInfo")]
+    public DisplayUtilizationInfo[] InputInfo {
+            get { return this.InputInfoField; }
+            set { this.InputInfoField = value; }
+        }
+    public ArrayList getInputInfo() {
+            if (this.InputInfoField == null) return new System.Collections.ArrayList();
+            return new System.Collections.ArrayList(this.InputInfoField);      }
+    public void setInputInfo(ArrayList val) {
+        this.InputInfoField = new DisplayUtilizationInfo[val.Count];
+        val.CopyTo(this.InputInfoField);
+}
+}
+}

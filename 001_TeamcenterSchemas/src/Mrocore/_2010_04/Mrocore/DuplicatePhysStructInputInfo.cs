@@ -1,0 +1,54 @@
+using System.Xml.Serialization;
+using System;
+using System.Xml.Schema;
+using System.Xml; 
+using System.ComponentModel;
+using System.Diagnostics;
+using Teamcenter.Schemas.Soa._2006_03.Base;
+
+namespace Teamcenter.Schemas.Mrocore._2010_04.Mrocore{
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/MROCore/2010-04/MROCore", IsNullable=false)]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public class DuplicatePhysStructInputInfo : object {
+    private string ClientIdField;
+    [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
+    public string ClientId {
+            get { return this.ClientIdField; }
+            set { this.ClientIdField = value; }
+        }
+    public string getClientId() {
+            return this.ClientIdField;  }
+    public void setClientId(string val) {
+    this.ClientIdField = val;
+}
+
+    private ModelObject PhysicalBOMLineField;
+    [System.Xml.Serialization.XmlElementAttribute(ElementName="physicalBOMLine")]
+    public ModelObject PhysicalBOMLine 
+    {
+        get { return this.PhysicalBOMLineField; }
+        set { this.PhysicalBOMLineField = value; }
+    }
+    public ModelObject getPhysicalBOMLine() {
+            return this.PhysicalBOMLineField;  }
+            
+    public void setPhysicalBOMLine(ModelObject val) { this.PhysicalBOMLineField = val; }
+
+    private DuplicatePhysStructInfo DuplicatePhysStructInfoField;
+    [System.Xml.Serialization.XmlElementAttribute(ElementName="duplicatePhysStructInfo")]
+    public DuplicatePhysStructInfo DuplicatePhysStructInfo 
+    {
+        get { return this.DuplicatePhysStructInfoField; }
+        set { this.DuplicatePhysStructInfoField = value; }
+    }
+    public DuplicatePhysStructInfo getDuplicatePhysStructInfo() {
+            return this.DuplicatePhysStructInfoField;  }
+            
+    public void setDuplicatePhysStructInfo(DuplicatePhysStructInfo val) { this.DuplicatePhysStructInfoField = val; }
+
+}
+}

@@ -1,0 +1,57 @@
+namespace Teamcenter.Schemas.Documentmanagement._2010_04.Launchdefinition {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute("KeyValueMap", Namespace="http://teamcenter.com/Schemas/DocumentManagement/2010-04/LaunchDefinition", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class KeyValueMap {
+
+        private string KeyField;
+
+        private string ValueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute("key")]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+    
+        public string getKey()
+        { 
+            return this.KeyField; 
+        }
+        
+        public void setKey(string val)
+        { 
+            this.KeyField = val; 
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute("value")]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+    
+        public string getValue()
+        { 
+            return this.ValueField; 
+        }
+        
+        public void setValue(string val)
+        { 
+            this.ValueField = val; 
+        }
+    }
+}

@@ -1,0 +1,73 @@
+namespace Teamcenter.Schemas.Internal.Requirementsmanagement._2012_02.Requirementsmanagement
+{
+    using System.Xml.Serialization;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Requirementsmanagement/2012-02/RequirementsMana" +
+        "gement", IsNullable=false)]
+    public class TraceabilityMatrixMap
+    {
+		private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject KeyField;
+
+		private TraceabilityMatrixStructure[] ValueField;
+
+        [System.Xml.Serialization.XmlElementAttribute("key")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Key
+        {
+            get
+            {
+                return this.KeyField;
+            }
+            set
+            {
+                this.KeyField = value;
+            }
+        }
+
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getKey()
+        {
+            return this.KeyField;
+        }
+
+        public void setKey(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+        {
+            this.KeyField = val;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public TraceabilityMatrixStructure[] Value
+        {
+            get
+            {
+                return this.ValueField;
+            }
+            set
+            {
+                this.ValueField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getValue()
+        {
+            if ((this.ValueField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.ValueField);
+            }
+        }
+
+        public void setValue(System.Collections.ArrayList val)
+        {
+            this.ValueField = new TraceabilityMatrixStructure[val.Count];
+            val.CopyTo(this.ValueField);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Teamcenter.Schemas.Administration._2008_06.Preferencemanagement {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Administration/2008-06/PreferenceManagement", IsNullable=false)]
+    public class UnlockSitePreferencesOutput {
+        
+        private bool outField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="out")]
+        public bool Out {
+            get {
+                return this.outField;
+            }
+            set {
+                this.outField = value;
+            }
+        }
+
+        public bool getOut() {
+            return this.outField;
+        }
+
+        public void setOut(bool val) {
+            this.outField = val;
+        }
+    }
+}

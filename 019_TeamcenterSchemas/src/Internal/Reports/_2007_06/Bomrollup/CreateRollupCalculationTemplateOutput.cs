@@ -1,0 +1,88 @@
+namespace Teamcenter.Schemas.Internal.Reports._2007_06.Bomrollup
+{
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Reports/2007-06/BOMRollup", IsNullable=false)]
+    public class CreateRollupCalculationTemplateOutput
+    {
+        
+        private string clientIdField;
+        
+        private string typeField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject calcTemplateField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
+        public string ClientId
+        {
+            get
+            {
+                return this.clientIdField;
+            }
+            set
+            {
+                this.clientIdField = value;
+            }
+        }
+        public string getClientId()
+        {
+            return this.clientIdField;
+        }
+        
+        public void setClientId(string val)
+        {
+            this.clientIdField = val;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="type")]
+        public string Type
+        {
+            get
+            {
+                return this.typeField;
+            }
+            set
+            {
+                this.typeField = value;
+            }
+        }
+        public string getType()
+        {
+            return this.typeField;
+        }
+        
+        public void setType(string val)
+        {
+            this.typeField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("calcTemplate")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject CalcTemplate
+        {
+            get
+            {
+                return this.calcTemplateField;
+            }
+            set
+            {
+                this.calcTemplateField = value;
+            }
+        }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getCalcTemplate()
+        {
+            return this.calcTemplateField;
+        }
+        
+        public void setCalcTemplate(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+        {
+            this.calcTemplateField = val;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Teamcenter.Schemas.Internal.Reports._2007_06.Bomrollup {
+[Serializable]
+[GeneratedCodeAttribute("xsd2csharp", "1.0")]
+[DesignerCategoryAttribute("code")]
+[DebuggerStepThroughAttribute()]
+[XmlTypeAttribute(AnonymousType=true)]
+[XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Reports/2007-06/BOMRollup", IsNullable=false)]
+public class RollupReportOutput {
+    
+    private string ClientIdField;
+    
+    private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject DatasetField;
+    
+    [XmlAttributeAttribute(AttributeName="clientId")]
+    public string ClientId {
+        get {
+            return this.ClientIdField;
+        }
+        set {
+            this.ClientIdField = value;
+        }
+    }
+
+	public string getClientId()
+	{
+		return this.ClientIdField;
+	}
+
+	public void setClientId(string val)
+	{
+		this.ClientIdField = val;
+	}
+
+    [XmlElementAttribute("dataset")]
+    public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Dataset {
+        get {
+            return this.DatasetField;
+        }
+        set {
+            this.DatasetField = value;
+        }
+    }
+
+	public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getDataset()
+	{
+		return this.DatasetField;
+	}
+
+	public void setDataset(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+	{
+		this.DatasetField = val;
+	}
+
+}
+}

@@ -1,0 +1,181 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace Teamcenter.Schemas.Reports._2008_06.Crfreports {
+
+[Serializable]
+[GeneratedCodeAttribute("xsd2csharp", "1.0")]
+[DesignerCategoryAttribute("code")]
+[DebuggerStepThroughAttribute()]
+[XmlTypeAttribute(AnonymousType=true)]
+[XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Reports/2008-06/CrfReports", IsNullable=false)]
+public class ReportsCriteria2 {
+    
+    private string ClientIdField;
+
+    private string StatusField;
+
+    private string ReportDefinitionNameField;
+
+    private string CategoryField;
+
+    private string SourceField;
+
+    private string ReportDefinitionIdField;
+
+    private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ContextObjectsField;
+
+    [XmlAttributeAttribute(AttributeName="clientId")]
+    public string ClientId {
+        get {
+            return this.ClientIdField;
+        }
+        set {
+            this.ClientIdField = value;
+        }
+    }
+
+	public string getClientId()
+	{
+	    return this.ClientIdField;
+	}
+
+	public void setClientId(string val)
+	{
+        this.ClientIdField = val;
+	}
+
+    [XmlAttributeAttribute(AttributeName="status")]
+    public string Status {
+        get {
+            return this.StatusField;
+        }
+        set {
+            this.StatusField = value;
+        }
+    }
+
+	public string getStatus()
+	{
+	    return this.StatusField;
+	}
+
+	public void setStatus(string val)
+	{
+	    this.StatusField = val;
+	}
+
+
+    [XmlAttributeAttribute(AttributeName="reportDefinitionName")]
+    public string ReportDefinitionName {
+        get {
+            return this.ReportDefinitionNameField;
+        }
+        set {
+            this.ReportDefinitionNameField = value;
+        }
+    }
+
+	public string getReportDefinitionName()
+	{
+	    return this.ReportDefinitionNameField;
+	}
+
+	public void setReportDefinitionName(string val)
+	{
+	    this.ReportDefinitionNameField = val;
+	}
+
+    [XmlAttributeAttribute(AttributeName="category")]
+    public string Category {
+        get {
+            return this.CategoryField;
+        }
+        set {
+            this.CategoryField = value;
+        }
+    }
+
+	public string getCategory()
+	{
+		return this.CategoryField;
+	}
+
+	public void setCategory(string val)
+	{
+	    this.CategoryField = val;
+	}
+
+    [XmlAttributeAttribute(AttributeName="source")]
+    public string Source {
+        get {
+            return this.SourceField;
+        }
+        set {
+            this.SourceField = value;
+        }
+    }
+
+	public string getSource()
+	{
+		return this.SourceField;
+	}
+
+	public void setSource(string val)
+	{
+	    this.SourceField = val;
+	}
+
+
+
+    [XmlAttributeAttribute(AttributeName="reportDefinitionId")]
+    public string ReportDefinitionId {
+        get {
+            return this.ReportDefinitionIdField;
+        }
+        set {
+            this.ReportDefinitionIdField = value;
+        }
+    }
+
+	public string getReportDefinitionId()
+	{
+		return this.ReportDefinitionIdField;
+	}
+
+	public void setReportDefinitionId(string val)
+	{
+	    this.ReportDefinitionIdField = val;
+	}
+
+    [XmlElementAttribute("contextObjects")]
+    public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ContextObjects {
+        get {
+            return this.ContextObjectsField;
+        }
+        set {
+            this.ContextObjectsField = value;
+        }
+    }
+
+	public ArrayList getContextObjects()
+	{
+		if( this.ContextObjectsField == null )
+		{
+			return new ArrayList();
+		}
+		return new ArrayList( this.ContextObjectsField );
+	}
+
+	public void setContextObjects(ArrayList val)
+	{
+		this.ContextObjectsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+		val.CopyTo(this.ContextObjectsField);
+	}
+}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute("SaveSessionInput", Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
+	public class SaveSessionInput {
+		
+		private UpdateSessionModelWithSessionInput[] InputsField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("inputs")]
+		public UpdateSessionModelWithSessionInput[] Inputs {
+			get {
+				return this.InputsField;
+			}
+			set {
+				this.InputsField = value;
+			}
+		}
+		
+		public System.Collections.ArrayList getInputs()
+		{
+			if ((this.InputsField == null)) {
+				return new System.Collections.ArrayList();
+			}
+			else {
+				return new System.Collections.ArrayList(((System.Collections.ICollection)(this.InputsField)));
+			}
+		}
+		
+		public void setInputs(System.Collections.ArrayList val)
+		{
+			this.InputsField = new UpdateSessionModelWithSessionInput[val.Count];
+			val.CopyTo(this.InputsField);
+		}
+	}
+}

@@ -1,0 +1,63 @@
+namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Collections;
+    using System.Xml.Schema;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class CreateVisSCsFromBOMsResponse {
+        
+        private CreateVisSCsFromBOMsOutput[] outputField;
+        
+        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("output")]
+        public CreateVisSCsFromBOMsOutput[] Output {
+            get {
+                return this.outputField;
+            }
+            set {
+                this.outputField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getOutput() {
+            if ((this.outputField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.outputField);
+            }
+        }
+
+        public void setOutput(System.Collections.ArrayList val) {
+            this.outputField = new CreateVisSCsFromBOMsOutput[val.Count];
+            val.CopyTo(this.outputField);
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
+        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.serviceDataField;
+            }
+            set {
+                this.serviceDataField = value;
+            }
+        }
+
+        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.serviceDataField;
+        }
+
+        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.serviceDataField = val;
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+namespace Garsato.Schemas.Internal.Visualization._2010_09.Datamanagement
+{
+	#pragma warning disable 1591 // Disable missing Xml Comments warning
+
+	[System.Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2010-09/DataManagement", IsNullable=false)]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public class Snapshot3DRelDatasetInfoMap {
+		
+		private string KeyField;
+		
+		private StaticFileInfo ValueField;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+		public string Key {
+			get {
+				return this.KeyField;
+			}
+			set {
+				this.KeyField = value;
+			}
+		}
+		
+		public string getKey() {
+			return this.KeyField;
+		}
+		
+		public void setKey(string val) {
+			this.KeyField = val;
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("value")]
+		public StaticFileInfo Value {
+			get {
+				return this.ValueField;
+			}
+			set {
+				this.ValueField = value;
+			}
+		}
+		
+		public StaticFileInfo getValue() {
+			return this.ValueField;
+		}
+		
+		public void setValue(StaticFileInfo val) {
+			this.ValueField = val;
+		}
+	}
+
+	#pragma warning restore 1591 // Enable missing Xml Comments warning
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace Garsato.Schemas.Visualization._2013_05.Datamanagement
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Visualization/2013-05/DataManagement", IsNullable=false)]
+	public class SessionInfo2 {
+		
+		private bool HasTransientVolumeField;
+		
+		private string SessionDescriminatorField;
+		
+		private KeyValueMap2[] SessionAdditionalInfoField;
+		
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="hasTransientVolume")]
+		public bool HasTransientVolume {
+			get {
+				return this.HasTransientVolumeField;
+			}
+			set {
+				this.HasTransientVolumeField = value;
+			}
+		}
+		
+		public bool getHasTransientVolume()
+		{
+			return this.HasTransientVolumeField;
+		}
+		
+		public void setHasTransientVolume(bool val)
+		{
+			this.HasTransientVolumeField = val;
+		}
+		
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="sessionDescriminator")]
+		public string SessionDescriminator {
+			get {
+				return this.SessionDescriminatorField;
+			}
+			set {
+				this.SessionDescriminatorField = value;
+			}
+		}
+		
+		public string getSessionDescriminator()
+		{
+			return this.SessionDescriminatorField;
+		}
+		
+		public void setSessionDescriminator(string val)
+		{
+			this.SessionDescriminatorField = val;
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute("sessionAdditionalInfo")]
+		public KeyValueMap2[] SessionAdditionalInfo {
+			get {
+				return this.SessionAdditionalInfoField;
+			}
+			set {
+				this.SessionAdditionalInfoField = value;
+			}
+		}
+		
+		public System.Collections.ArrayList getSessionAdditionalInfo()
+		{
+			if ((this.SessionAdditionalInfoField == null)) {
+				return new System.Collections.ArrayList();
+			}
+			else {
+				return new System.Collections.ArrayList(((System.Collections.ICollection)(this.SessionAdditionalInfoField)));
+			}
+		}
+		
+		public void setSessionAdditionalInfo(System.Collections.ArrayList val)
+		{
+			this.SessionAdditionalInfoField = new KeyValueMap2[val.Count];
+			val.CopyTo(this.SessionAdditionalInfoField);
+		}
+	}
+}

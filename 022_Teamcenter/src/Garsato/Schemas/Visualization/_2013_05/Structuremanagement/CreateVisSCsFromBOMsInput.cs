@@ -1,0 +1,69 @@
+namespace Garsato.Schemas.Visualization._2013_05.Structuremanagement {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Collections;
+    using System.Xml.Schema;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Visualization/2013-05/StructureManagement", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class CreateVisSCsFromBOMsInput {
+        
+        private Garsato.Schemas.Visualization._2011_02.Structuremanagement.CreateVisSCsFromBOMsInfo[] infoField;
+        
+        private OptionKeyToOptionValueMap[] optionsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("info")]
+        public Garsato.Schemas.Visualization._2011_02.Structuremanagement.CreateVisSCsFromBOMsInfo[] Info {
+            get {
+                return this.infoField;
+            }
+            set {
+                this.infoField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getInfo() {
+            if ((this.infoField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.infoField);
+            }
+        }
+
+        public void setInfo(System.Collections.ArrayList val) {
+            this.infoField = new Garsato.Schemas.Visualization._2011_02.Structuremanagement.CreateVisSCsFromBOMsInfo[val.Count];
+            val.CopyTo(this.infoField);
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("options")]
+        public OptionKeyToOptionValueMap[] Options {
+            get {
+                return this.optionsField;
+            }
+            set {
+                this.optionsField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getOptions() {
+            if ((this.optionsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.optionsField);
+            }
+        }
+
+        public void setOptions(System.Collections.ArrayList val) {
+            this.optionsField = new OptionKeyToOptionValueMap[val.Count];
+            val.CopyTo(this.optionsField);
+        }
+    }
+}

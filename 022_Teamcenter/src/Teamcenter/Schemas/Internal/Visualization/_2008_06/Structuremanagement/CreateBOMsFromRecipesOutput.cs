@@ -1,0 +1,64 @@
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Structuremanagement
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable=false)]
+    public class CreateBOMsFromRecipesOutput
+    {
+        
+        private string ClientIdField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BomWindowField;
+        
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
+        public string ClientId
+        {
+            get
+            {
+                return this.ClientIdField;
+            }
+            set
+            {
+                this.ClientIdField = value;
+            }
+        }
+        
+        public string getClientId()
+        {
+            return this.ClientIdField;
+        }
+        
+        public void setClientId(string val)
+        {
+            this.ClientIdField = val;
+        }
+        
+        
+        [System.Xml.Serialization.XmlElementAttribute("bomWindow")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BomWindow
+        {
+            get
+            {
+                return this.BomWindowField;
+            }
+            set
+            {
+                this.BomWindowField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBomWindow()
+        {
+            return this.BomWindowField;
+        }
+        
+        public void setBomWindow(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+        {
+            this.BomWindowField = val;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace Teamcenter.Schemas.Internal.Visualization._2010_09.Datamanagement {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2010-09/DataManagement", IsNullable=false)]
+    public class Snapshot3DVisibleLinesMap {
+        
+        private string keyField;
+        
+        private VisibleLine valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        public string getKey() {
+            return this.keyField;
+        }
+        
+        public void setKey(string val) {
+            this.keyField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public VisibleLine Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        public VisibleLine getValue() {
+            return this.valueField;
+        }
+        
+        public void setValue(VisibleLine val) {
+            this.valueField = val;
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+
+namespace Fnd0.Schemas.Configuratoradmin._2013_05.Variantadmin {
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://fnd0.com/Schemas/ConfiguratorAdmin/2013-05/VariantAdmin", IsNullable=false)]
+	public class AllocateVariantOptionValuesInput {
+		
+		private string actionCodeField;
+		
+		private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject contextRevisionField;
+		
+		private VariabilityExpression[] variabilityField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="actionCode")]
+		public string ActionCode {
+			get {
+				return this.actionCodeField;
+			}
+			set {
+				this.actionCodeField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("contextRevision")]
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ContextRevision {
+			get {
+				return this.contextRevisionField;
+			}
+			set {
+				this.contextRevisionField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("variability")]
+		public VariabilityExpression[] Variability {
+			get {
+				return this.variabilityField;
+			}
+			set {
+				this.variabilityField = value;
+			}
+		}
+		
+		public string getActionCode()
+		{
+		    return this.actionCodeField;
+		}
+
+		public void setActionCode(string val)
+		{
+            this.actionCodeField = val;
+		}
+
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getContextRevision()
+		{
+		    return this.contextRevisionField;
+		}
+
+		public void setContextRevision(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+		{
+            this.contextRevisionField = val;
+		}
+
+		public ArrayList getVariability()
+		{
+            if(this.variabilityField == null)
+		    {
+                return new ArrayList();
+	        }
+            
+            return new ArrayList((System.Collections.ICollection) this.variabilityField);
+        }
+
+		public void setVariability(ArrayList val)
+        {
+            this.variabilityField = new VariabilityExpression[val.Count];
+            val.CopyTo(this.variabilityField);
+        }
+	}
+}

@@ -1,0 +1,55 @@
+namespace Garsato.Schemas.Businessmodeler._2007_06.Constants {
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/BusinessModeler/2007-06/Constants", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    public class TypeConstantValueResponse {
+        
+        private TypeConstantValue[] constantValuesField;
+
+        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("constantValues")]
+        public TypeConstantValue[] ConstantValues {
+            get {
+                return this.constantValuesField;
+            }
+            set {
+                this.constantValuesField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getConstantValues() {
+            if ((this.constantValuesField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.constantValuesField);
+            }
+        }
+        
+        public void setConstantValues(System.Collections.ArrayList val) {
+            this.constantValuesField = ((TypeConstantValue[])(val.ToArray(typeof(TypeConstantValue))));
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
+        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.serviceDataField;
+            }
+            set {
+                this.serviceDataField = value;
+            }
+        }
+        
+        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.serviceDataField;
+        }
+        
+        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.serviceDataField = val;
+        }
+    }
+}

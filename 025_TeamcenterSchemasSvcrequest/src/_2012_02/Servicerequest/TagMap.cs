@@ -1,0 +1,48 @@
+#pragma warning disable 1591
+
+namespace Teamcenter.Schemas.Svcrequest._2012_02.Servicerequest {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/SvcRequest/2012-02/ServiceRequest", IsNullable=false)]
+    public class TagMap {
+        
+        private string KeyField;
+
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ValueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+        public string getKey() { return this.KeyField; }
+        public void setKey(string val) { this.KeyField = val; }
+
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getValue() {
+            return this.ValueField;
+        }
+        public void setValue(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.ValueField = val;
+        }
+    }
+}
+
+#pragma warning restore 1591

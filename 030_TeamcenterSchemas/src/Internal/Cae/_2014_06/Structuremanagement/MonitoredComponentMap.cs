@@ -1,0 +1,66 @@
+namespace Teamcenter.Schemas.Internal.Cae._2014_06.Structuremanagement
+{
+    using System.Xml.Serialization;
+    using System.Collections;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Cae/2014-06/StructureManagement", IsNullable=false)]
+    public class MonitoredComponentMap
+    {
+        
+        private Soa._2006_03.Base.ModelObject KeyField;
+        
+        private MonitoredColumn[] ValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("key")]
+        public Soa._2006_03.Base.ModelObject Key
+        {
+            get
+            {
+                return this.KeyField;
+            }
+            set
+            {
+                this.KeyField = value;
+            }
+        }
+        public Soa._2006_03.Base.ModelObject getKey() {
+            return this.KeyField;
+        }
+        
+        public void setKey(Soa._2006_03.Base.ModelObject val)  {
+            this.KeyField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public MonitoredColumn[] Value
+        {
+            get
+            {
+                return this.ValueField;
+            }
+            set
+            {
+                this.ValueField = value;
+            }
+        }
+        public System.Collections.ArrayList getValue() {
+            if ((this.ValueField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.ValueField);
+            }
+        }
+        
+        public void setValue(System.Collections.ArrayList val)  {
+            this.ValueField = new MonitoredColumn[val.Count];
+            val.CopyTo(this.ValueField);
+        }
+    }
+}

@@ -1,0 +1,84 @@
+namespace Teamcenter.Schemas.Internal.Projectmanagement._2009_10.Schedulemanagement {
+    using Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/ProjectManagement/2009-10/ScheduleManagement" +
+        "", IsNullable=false)]
+    public class TranslatorResponseContainerSub {
+        
+        private string scheduleUidField;
+        
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] genericAttributesContainerField;
+        
+        private TranslatorException[] translatorExceptionsField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("scheduleUid")]
+        public string ScheduleUid {
+            get {
+                return this.scheduleUidField;
+            }
+            set {
+                this.scheduleUidField = value;
+            }
+        }
+        
+        public string getScheduleUid() {
+            return this.scheduleUidField;
+        }
+        
+        public void setScheduleUid(string val) {
+            this.scheduleUidField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("genericAttributesContainer")]
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] GenericAttributesContainer {
+            get {
+                return this.genericAttributesContainerField;
+            }
+            set {
+                this.genericAttributesContainerField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getGenericAttributesContainer() {
+            if ((this.genericAttributesContainerField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.genericAttributesContainerField);
+            }
+        }
+        
+        public void setGenericAttributesContainer(System.Collections.ArrayList val) {
+            this.genericAttributesContainerField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
+            val.CopyTo(this.genericAttributesContainerField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("translatorExceptions")]
+        public TranslatorException[] TranslatorExceptions {
+            get {
+                return this.translatorExceptionsField;
+            }
+            set {
+                this.translatorExceptionsField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getTranslatorExceptions() {
+            if ((this.translatorExceptionsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.translatorExceptionsField);
+            }
+        }
+        
+        public void setTranslatorExceptions(System.Collections.ArrayList val) {
+            this.translatorExceptionsField = new TranslatorException[val.Count];
+            val.CopyTo(this.translatorExceptionsField);
+        }
+    }
+}

@@ -1,0 +1,84 @@
+namespace Teamcenter.Schemas.Internal.Projectmanagement._2009_10.Schedulemanagement {
+    using Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/ProjectManagement/2009-10/ScheduleManagement" +
+        "", IsNullable=false)]
+    public class TranslatorResponseScheduleModifyContainerSub {
+        
+        private string scheduleUidField;
+        
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.ScheduleModifyContainer[] scheduleModifyContainerField;
+        
+        private TranslatorException[] translatorExceptionsField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("scheduleUid")]
+        public string ScheduleUid {
+            get {
+                return this.scheduleUidField;
+            }
+            set {
+                this.scheduleUidField = value;
+            }
+        }
+        
+        public string getScheduleUid() {
+            return this.scheduleUidField;
+        }
+        
+        public void setScheduleUid(string val) {
+            this.scheduleUidField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("scheduleModifyContainer")]
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.ScheduleModifyContainer[] ScheduleModifyContainer {
+            get {
+                return this.scheduleModifyContainerField;
+            }
+            set {
+                this.scheduleModifyContainerField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getScheduleModifyContainer() {
+            if ((this.scheduleModifyContainerField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.scheduleModifyContainerField);
+            }
+        }
+        
+        public void setScheduleModifyContainer(System.Collections.ArrayList val) {
+            this.scheduleModifyContainerField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.ScheduleModifyContainer[val.Count];
+            val.CopyTo(this.scheduleModifyContainerField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("translatorExceptions")]
+        public TranslatorException[] TranslatorExceptions {
+            get {
+                return this.translatorExceptionsField;
+            }
+            set {
+                this.translatorExceptionsField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getTranslatorExceptions() {
+            if ((this.translatorExceptionsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.translatorExceptionsField);
+            }
+        }
+        
+        public void setTranslatorExceptions(System.Collections.ArrayList val) {
+            this.translatorExceptionsField = new TranslatorException[val.Count];
+            val.CopyTo(this.translatorExceptionsField);
+        }
+    }
+}

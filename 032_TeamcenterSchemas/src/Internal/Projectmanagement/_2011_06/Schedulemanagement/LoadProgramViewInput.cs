@@ -1,0 +1,52 @@
+namespace Teamcenter.Schemas.Internal.Projectmanagement._2011_06.Schedulemanagement
+{
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/ProjectManagement/2011-06/ScheduleMana" +
+        "gement", IsNullable=false)]
+    public class LoadProgramViewInput
+    {
+        
+        private LoadProgramViewContainer loadProgramViewContainerField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("loadProgramViewContainer")]
+        public LoadProgramViewContainer LoadProgramViewContainer
+        {
+            get
+            {
+                return this.loadProgramViewContainerField;
+            }
+            set
+            {
+                this.loadProgramViewContainerField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Sets or gets LoadProgramViewContainer with .NET types
+        /// </summary>
+        public LoadProgramViewContainer getLoadProgramViewContainer()
+        {
+            return this.loadProgramViewContainerField;
+        }
+        
+        /// <summary>
+        /// Sets or gets LoadProgramViewContainer with .NET types
+        /// </summary>
+        public void setLoadProgramViewContainer(LoadProgramViewContainer val)
+        {
+            this.loadProgramViewContainerField = val;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace Teamcenter.Schemas.Projectmanagement._2008_06.Schedulemanagement
+{
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ProjectManagement/2008-06/ScheduleManagement", IsNullable=false)]
+    public class CreateScheduleInput
+    {
+        
+        private NewScheduleContainer[] NewSchedulesField;
+
+        [System.Xml.Serialization.XmlElementAttribute("newSchedules")]
+        public NewScheduleContainer[] NewSchedules
+        {
+            get
+            {
+                return this.NewSchedulesField;
+            }
+            set
+            {
+                this.NewSchedulesField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getNewSchedules() {
+            if ((this.NewSchedulesField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.NewSchedulesField);
+            }
+        }
+        
+        public void setNewSchedules(System.Collections.ArrayList val) {
+            this.NewSchedulesField = new NewScheduleContainer[val.Count];
+            val.CopyTo(this.NewSchedulesField);
+        }
+    }
+}

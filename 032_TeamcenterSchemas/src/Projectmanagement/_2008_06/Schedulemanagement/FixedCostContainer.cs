@@ -1,0 +1,230 @@
+namespace Teamcenter.Schemas.Projectmanagement._2008_06.Schedulemanagement {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+
+    [GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true)]
+    [XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ProjectManagement/2008-06/ScheduleManagement", IsNullable=false)]
+    public class FixedCostContainer {
+        
+        private string NameField;
+        
+        private string SubCodeField;
+        
+        private int AccrualTypeField;
+        
+        private string BillCodeField;
+        
+        private string CurrencyField;
+        
+        private string EstimateField;
+        
+        private string BillingTypeField;
+        
+        private bool UseActualField;
+        
+        private string ActualField;
+        
+        private ModelObject FixedCostField;
+        
+        [XmlAttributeAttribute(AttributeName="name")]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+
+
+        public string getName() {
+            return this.NameField;
+        }
+
+
+        public void setName(string val) {
+            this.NameField = val;
+        }
+        [XmlAttributeAttribute(AttributeName="subCode")]
+        public string SubCode {
+            get {
+                return this.SubCodeField;
+            }
+            set {
+                this.SubCodeField = value;
+            }
+        }
+
+
+        public string getSubCode() {
+            return this.SubCodeField;
+        }
+
+
+        public void setSubCode(string val) {
+            this.SubCodeField = val;
+        }
+        [XmlAttributeAttribute(AttributeName="accrualType")]
+        public int AccrualType {
+            get {
+                return this.AccrualTypeField;
+            }
+            set {
+                this.AccrualTypeField = value;
+            }
+        }
+
+
+        public int getAccrualType() {
+            return this.AccrualTypeField;
+        }
+
+
+        public void setAccrualType(int val) {
+            this.AccrualTypeField = val;
+        }
+        [XmlAttributeAttribute(AttributeName="billCode")]
+        public string BillCode {
+            get {
+                return this.BillCodeField;
+            }
+            set {
+                this.BillCodeField = value;
+            }
+        }
+
+
+        public string getBillCode() {
+            return this.BillCodeField;
+        }
+
+
+        public void setBillCode(string val) {
+            this.BillCodeField = val;
+        }
+        [XmlAttributeAttribute(AttributeName="currency")]
+        public string Currency {
+            get {
+                return this.CurrencyField;
+            }
+            set {
+                this.CurrencyField = value;
+            }
+        }
+
+
+        public string getCurrency() {
+            return this.CurrencyField;
+        }
+
+
+        public void setCurrency(string val) {
+            this.CurrencyField = val;
+        }
+        [XmlAttributeAttribute(AttributeName="estimate")]
+        public string Estimate {
+            get {
+                return this.EstimateField;
+            }
+            set {
+                this.EstimateField = value;
+            }
+        }
+
+
+        public string getEstimate() {
+            return this.EstimateField;
+        }
+
+
+        public void setEstimate(string val) {
+            this.EstimateField = val;
+        }
+        [XmlAttributeAttribute(AttributeName="billingType")]
+        public string BillingType {
+            get {
+                return this.BillingTypeField;
+            }
+            set {
+                this.BillingTypeField = value;
+            }
+        }
+
+
+        public string getBillingType() {
+            return this.BillingTypeField;
+        }
+
+
+        public void setBillingType(string val) {
+            this.BillingTypeField = val;
+        }
+        [XmlAttributeAttribute(AttributeName="useActual")]
+        public bool UseActual {
+            get {
+                return this.UseActualField;
+            }
+            set {
+                this.UseActualField = value;
+            }
+        }
+
+
+        public bool getUseActual() {
+            return this.UseActualField;
+        }
+
+
+        public void setUseActual(bool val) {
+            this.UseActualField = val;
+        }
+        [XmlAttributeAttribute(AttributeName="actual")]
+        public string Actual {
+            get {
+                return this.ActualField;
+            }
+            set {
+                this.ActualField = value;
+            }
+        }
+
+
+        public string getActual() {
+            return this.ActualField;
+        }
+
+
+        public void setActual(string val) {
+            this.ActualField = val;
+        }
+        [XmlElementAttribute("fixedCost")]
+        public ModelObject FixedCost {
+            get {
+                return this.FixedCostField;
+            }
+            set {
+                this.FixedCostField = value;
+            }
+        }
+
+
+        public ModelObject getFixedCost() {
+            return this.FixedCostField;
+        }
+
+
+        public void setFixedCost(ModelObject val) {
+            this.FixedCostField = val;
+        }
+    }
+}

@@ -1,0 +1,80 @@
+namespace Teamcenter.Schemas.Projectmanagement._2011_02.Schedulemanagement {
+    using System.Xml.Serialization;
+    using System;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ProjectManagement/2011-02/ScheduleManagement", IsNullable=false)]
+    public class ToSchedule {
+        
+        private string PasteTypeField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject TargetScheduleField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject TaskField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="pasteType")]
+        public string PasteType {
+            get {
+                return this.PasteTypeField;
+            }
+            set {
+                this.PasteTypeField = value;
+            }
+        }
+
+		public string getPasteType()
+		{
+			return this.PasteTypeField;
+		}
+
+		public void setPasteType(string val)
+		{
+			this.PasteTypeField = val;
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("targetSchedule")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject TargetSchedule {
+            get {
+                return this.TargetScheduleField;
+            }
+            set {
+                this.TargetScheduleField = value;
+            }
+        }
+
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getTargetSchedule()
+		{
+			return this.TargetScheduleField;
+		}
+
+		public void setTargetSchedule(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+		{
+			this.TargetScheduleField = val;
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("task")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Task {
+            get {
+                return this.TaskField;
+            }
+            set {
+                this.TaskField = value;
+            }
+        }
+
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getTask()
+		{
+			return this.TaskField;
+		}
+
+		public void setTask(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+		{
+			this.TaskField = val;
+		}
+	}
+}

@@ -1,0 +1,73 @@
+namespace Garsato.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
+{
+    using Garsato.Schemas.Soa._2006_03.Base;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/AuthorizedDataAccess/2007-06/LicenseManagement", IsNullable=false)]
+    public class LicenseInput
+    {
+        
+        private string[] selectedLicensesField;
+
+        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] objectsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("selectedLicenses")]
+        public string[] SelectedLicenses
+        {
+            get
+            {
+                return this.selectedLicensesField;
+            }
+            set
+            {
+                this.selectedLicensesField = value;
+            }
+        }
+
+		public System.Collections.ArrayList getSelectedLicenses()
+		{
+		if (this.selectedLicensesField == null) {
+		return new System.Collections.ArrayList();
+		}
+		return 
+		new System.Collections.ArrayList(this.selectedLicensesField);
+		}
+		
+		public void setSelectedLicenses(System.Collections.ArrayList val)
+		{
+		this.selectedLicensesField = new string[val.Count];
+		val.CopyTo(this.selectedLicensesField);
+		}
+        [System.Xml.Serialization.XmlElementAttribute("objects")]
+        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] Objects
+        {
+            get
+            {
+                return this.objectsField;
+            }
+            set
+            {
+                this.objectsField = value;
+            }
+        }
+
+		public System.Collections.ArrayList getObjects()
+		{
+		if (this.objectsField == null) {
+		return new System.Collections.ArrayList();
+		}
+		return 
+		new System.Collections.ArrayList(this.objectsField);
+		}
+		
+		public void setObjects(System.Collections.ArrayList val)
+		{
+		this.objectsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+		val.CopyTo(this.objectsField);
+		}
+    }
+}

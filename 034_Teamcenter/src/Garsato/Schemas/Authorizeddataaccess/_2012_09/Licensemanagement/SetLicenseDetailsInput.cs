@@ -1,0 +1,44 @@
+namespace Garsato.Schemas.Authorizeddataaccess._2012_09.Licensemanagement
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/AuthorizedDataAccess/2012-09/LicenseManagement", IsNullable=false)]
+    public class SetLicenseDetailsInput
+    {
+        
+        private LicenseDetails[] licenseInfoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("licenseInfo")]
+        public LicenseDetails[] LicenseInfo
+        {
+            get
+            {
+                return this.licenseInfoField;
+            }
+            set
+            {
+                this.licenseInfoField = value;
+            }
+        }
+
+		public System.Collections.ArrayList getLicenseInfo()
+		{
+		if (this.licenseInfoField == null) {
+		return new System.Collections.ArrayList();
+		}
+		return 
+		new System.Collections.ArrayList(this.licenseInfoField);
+		}
+		
+		public void setLicenseInfo(System.Collections.ArrayList val)
+		{
+		this.licenseInfoField = new LicenseDetails[val.Count];
+		val.CopyTo(this.licenseInfoField);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+namespace Teamcenter.Schemas.Productionmanagement._2007_12.Engineeringdataload {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ProductionManagement/2007-12/EngineeringDataLoad", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ImportFeatureDataResponse {
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.serviceDataField;
+            }
+            set {
+                this.serviceDataField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.serviceDataField;
+        }
+        
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.serviceDataField = val;
+        }
+    }
+}

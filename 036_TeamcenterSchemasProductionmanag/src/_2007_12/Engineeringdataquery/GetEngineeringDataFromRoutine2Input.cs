@@ -1,0 +1,41 @@
+using System;
+
+namespace Teamcenter.Schemas.Productionmanagement._2007_12.Engineeringdataquery
+{
+    /// <summary>
+    /// Higher level object for getting IRs,plans and SIs
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ProductionManagement/2007-12/EngineeringDataQuery", IsNullable=false)]
+    public class GetEngineeringDataFromRoutine2Input {
+
+        private RoutineIdVer2[] routineIdVerField;
+
+        [System.Xml.Serialization.XmlElementAttribute("routineIdVer")]
+        public RoutineIdVer2[] RoutineIdVer {
+            get {
+                return this.routineIdVerField;
+            }
+            set {
+                this.routineIdVerField = value;
+            }
+        }
+            public System.Collections.ArrayList getRoutineIdVer() {
+                if (this.routineIdVerField == null) {
+                    return new System.Collections.ArrayList();
+                }
+                else {
+                    return new System.Collections.ArrayList(this.routineIdVerField);
+                }
+            }
+		public void setRoutineIdVer(System.Collections.ArrayList val) {
+		    this.routineIdVerField = new RoutineIdVer2[val.Count];
+		    val.CopyTo(routineIdVerField);
+		}
+    }
+
+}

@@ -1,0 +1,65 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Teamcenter.Schemas.Productionmanagement._2007_12.Engineeringdataquery {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ProductionManagement/2007-12/EngineeringDataQuery", IsNullable=false)]
+    public class RoutineData2 {
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject routineField;
+        
+        private FeatureData2[] featureDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("routine")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Routine {
+            get {
+                return this.routineField;
+            }
+            set {
+                this.routineField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getRoutine() {
+            return this.routineField;
+        }
+        
+        public void setRoutine(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.routineField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("featureData")]
+        public FeatureData2[] FeatureData {
+            get {
+                return this.featureDataField;
+            }
+            set {
+                this.featureDataField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getFeatureData() {
+            if ((this.featureDataField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.featureDataField);
+            }
+        }
+        
+        public void setFeatureData(System.Collections.ArrayList val) {
+            this.featureDataField = ((FeatureData2[])(new FeatureData2[val.Count]));
+            val.CopyTo(this.featureDataField);
+        }
+    }
+}

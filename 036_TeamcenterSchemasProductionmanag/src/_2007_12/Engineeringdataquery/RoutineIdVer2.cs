@@ -1,0 +1,56 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Teamcenter.Schemas.Productionmanagement._2007_12.Engineeringdataquery {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ProductionManagement/2007-12/EngineeringDataQuery", IsNullable=false)]
+    public class RoutineIdVer2 {
+        
+        private string routineRevField;
+        
+        private string routineIdField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="routineRev")]
+        public string RoutineRev {
+            get {
+                return this.routineRevField;
+            }
+            set {
+                this.routineRevField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="routineId")]
+        public string RoutineId {
+            get {
+                return this.routineIdField;
+            }
+            set {
+                this.routineIdField = value;
+            }
+        }
+        
+        public string getRoutineRev() {
+            return this.routineRevField;
+        }
+        
+        public void setRoutineRev(string val) {
+            this.routineRevField = val;
+        }
+        
+        public string getRoutineId() {
+            return this.routineIdField;
+        }
+        
+        public void setRoutineId(string val) {
+            this.routineIdField = val;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+
+namespace Teamcenter.Schemas.Productionmanagement._2008_06.Engineeringdataquery
+{
+    /// <summary>
+    /// Object for accessing and compiling inspection plan for multiple routines.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ProductionManagement/2008-06/EngineeringDataQuery", IsNullable=false)]
+    public class GetMappedFeatureDataInput {
+        private RoutineSetInfo[] requestField;
+        [System.Xml.Serialization.XmlElementAttribute("request")]
+        public RoutineSetInfo[] Request {
+            get { return this.requestField; }
+            set {
+                this.requestField = value;
+            }
+        }
+            public System.Collections.ArrayList getRequest() {
+                if (this.requestField == null) {
+                    return new System.Collections.ArrayList();
+                }
+                else {
+                    return new System.Collections.ArrayList(this.requestField);
+                }
+            }
+		public void setRequest(System.Collections.ArrayList val) {
+		    this.requestField = new RoutineSetInfo[val.Count];
+		    val.CopyTo(requestField);
+		}
+    }
+
+}

@@ -1,0 +1,56 @@
+namespace Teamcenter.Schemas.Internal.Translation._2007_06.Translationmanagement {
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Translation/2007-06/TranslationManagement", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CreateDatasetOfVersionResponse {
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] CreatedDatasetsField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+
+      [System.Xml.Serialization.XmlElementAttribute("createdDatasets")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] CreatedDatasets {
+            get {
+                return this.CreatedDatasetsField;
+            }
+            set {
+                this.CreatedDatasetsField = value;
+            }
+        }
+
+			public System.Collections.ArrayList getCreatedDatasets() {
+				if ((this.CreatedDatasetsField == null)) {
+					return new System.Collections.ArrayList();
+				}
+				else {
+					return new System.Collections.ArrayList(this.CreatedDatasetsField);
+				}
+			}
+			
+			public void setCreatedDatasets(System.Collections.ArrayList val) {
+				this.CreatedDatasetsField = ((Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[])(val.ToArray(typeof(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject))));
+			}
+
+            [System.Xml.Serialization.XmlElementAttribute(Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.ServiceDataField;
+            }
+            set {
+                this.ServiceDataField = value;
+            }
+        }
+
+			public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+				return this.ServiceDataField;
+			}
+			
+			public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
+				this.ServiceDataField = val;
+			}
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using Teamcenter.Schemas.Internal.Changemanagement._2012_10.Changemanagement;
+using Teamcenter.Schemas.Soa._2006_03.Base;
+
+namespace Teamcenter.Schemas.Internal.Changemanagement._2012_10.Changemanagement {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("CreatableChangeTypesResponse", Namespace="http://teamcenter.com/Schemas/Internal/ChangeManagement/2012-10/ChangeManag" +
+        "ement", IsNullable=false)]
+    public class CreatableChangeTypesResponse {
+        
+        private CreatableChangeTypesOut[] OutputField;
+        
+        private ServiceData ServiceDataField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("output")]
+        public CreatableChangeTypesOut[] Output {
+            get {
+                return this.OutputField;
+            }
+            set {
+                this.OutputField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getOutput()
+        {
+           if (this.OutputField == null)
+            {
+                return new System.Collections.ArrayList();
+            } else
+            {
+                return new System.Collections.ArrayList(this.OutputField);
+            }
+        }
+
+        public void setOutput(System.Collections.ArrayList val)
+        {
+            this.OutputField = new CreatableChangeTypesOut[val.Count];
+            val.CopyTo(this.OutputField);
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public ServiceData ServiceData {
+            get {
+                return this.ServiceDataField;
+            }
+            set {
+                this.ServiceDataField = value;
+            }
+        }
+
+        public ServiceData getServiceData()
+        {
+            return this.ServiceDataField;
+        }
+
+        public void setServiceData(ServiceData val)
+        {
+            this.ServiceDataField = val;
+        }
+    }
+}

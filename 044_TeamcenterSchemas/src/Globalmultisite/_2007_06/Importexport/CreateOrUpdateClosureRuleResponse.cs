@@ -1,0 +1,77 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using Teamcenter.Schemas.Soa._2006_03.Base;
+ 
+namespace Teamcenter.Schemas.Globalmultisite._2007_06.Importexport
+{
+	
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
+	public partial class CreateOrUpdateClosureRuleResponse
+	{
+		private ModelObject[] ClosureRuleObjectsField;
+		
+		private ServiceData ServiceDataField;
+		
+		[System.Xml.Serialization.XmlElementAttribute("closureRuleObjects")]
+		public ModelObject[] ClosureRuleObjects
+		{
+			get
+			{
+				return this.ClosureRuleObjectsField;
+			}
+			set
+			{
+				this.ClosureRuleObjectsField = value;
+			}
+		}
+		
+public ArrayList  getClosureRuleObjects()
+{
+	if(this.ClosureRuleObjectsField==null)
+	{
+		return new ArrayList();
+	}
+
+	return new ArrayList(this.ClosureRuleObjectsField);
+}
+
+public void  setClosureRuleObjects(ArrayList val)
+{
+	this.ClosureRuleObjectsField= new ModelObject[val.Count];
+	val.CopyTo(this.ClosureRuleObjectsField);
+}
+		
+		[System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+		public ServiceData ServiceData
+		{
+			get
+			{
+				return this.ServiceDataField;
+			}
+			set
+			{
+				this.ServiceDataField = value;
+			}
+		}
+		
+public ServiceData  getServiceData()
+{
+	return this.ServiceDataField;
+}
+
+public void  setServiceData(ServiceData val)
+{
+	this.ServiceDataField = val;
+}
+	}
+}

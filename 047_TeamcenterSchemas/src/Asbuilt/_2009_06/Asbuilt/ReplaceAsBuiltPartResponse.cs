@@ -1,0 +1,56 @@
+using System.Xml.Serialization;
+using System.Collections;
+using System.Diagnostics;
+using System;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace Teamcenter.Schemas.Asbuilt._2009_06.Asbuilt
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/AsBuilt/2009-06/AsBuilt", IsNullable=false)]
+    public class ReplaceAsBuiltPartResponse {
+        
+        private ReplaceAsBuiltPartOutput[] outputField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("output")]
+        public ReplaceAsBuiltPartOutput[] Output {
+            get { return this.outputField; }
+            set { this.outputField = value; }
+        }
+        
+        public System.Collections.ArrayList getOutput() {
+            if((this.outputField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.outputField);
+            }
+        }
+        
+        public void setOutput(System.Collections.ArrayList val) {
+            this.outputField = new ReplaceAsBuiltPartOutput[val.Count];
+            val.CopyTo(this.outputField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base", ElementName="ServiceData")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get { return this.serviceDataField; }
+            set { this.serviceDataField = value; }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.serviceDataField;
+        }
+        
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.serviceDataField = val;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+
+namespace Teamcenter.Schemas.Internal.Rdv._2009_04.Variantmanagement
+{
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Rdv/2009-04/VariantManagement", IsNullable=false)]
+	public class CreateSavedVariantRulesInput
+	{
+
+		private GetSVRInfo InputField;
+
+		[System.Xml.Serialization.XmlElementAttribute("input")]
+		public GetSVRInfo Input
+		{
+			get { return this.InputField; }
+			set { this.InputField = value; }
+		} // end property
+
+		public GetSVRInfo getInput()
+		{
+			return this.InputField;
+		} // end method
+
+		public void setInput(GetSVRInfo val)
+		{
+			this.InputField = val;
+		} 
+	} // end class
+} // end namespace

@@ -1,0 +1,53 @@
+namespace Teamcenter.Schemas.Rdv._2010_09.Contextmanagement
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Collections;
+    using System.Xml.Schema;
+    using System;
+    using System.ComponentModel;
+
+
+    [System.Xml.Serialization.XmlRootAttribute("CreateSCOInput", Namespace="http://teamcenter.com/Schemas/Rdv/2010-09/ContextManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Serializable()]
+    public class CreateSCOInput
+    {
+        
+        private CreateSCOInputInfo[] InputsField;
+
+
+        
+        [System.Xml.Serialization.XmlElementAttribute("inputs")]
+        public CreateSCOInputInfo[] Inputs
+        {
+            get
+            {
+                return this.InputsField;
+            }
+            set
+            {
+                this.InputsField = value;
+            }
+        }
+
+
+        public ArrayList getInputs()
+        {
+            if (InputsField == null)
+            {
+                return new ArrayList();
+            }
+            else return new ArrayList(InputsField);
+        }
+
+        public void setInputs(ArrayList val)
+        {
+            InputsField = new CreateSCOInputInfo[val.Count];
+            val.CopyTo(InputsField);
+        }
+    }
+}

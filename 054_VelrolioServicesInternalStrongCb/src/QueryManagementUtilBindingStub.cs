@@ -1,0 +1,11 @@
+using Teamcenter.Soa.Client;
+using Teamcenter.Soa.Client.Model.Strong;
+using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+using Teamcenter.Soa.Exceptions;
+using Teamcenter.Soa.Internal.Client;
+using Teamcenter.Soa.Internal.Client.Model;
+using Teamcenter.Soa.Client.Model;
+using c = Velrolio.Schemas.Internal.Cbaext._2012_02.Objectmanagement;
+using j = Velrolio.Schemas.Internal.Cbaext._2012_02.Querymanagement;
+using d = Velrolio.Schemas.Internal.Cbaext._2013_05.Alignmentmanagement;
+using h = Velrolio.Schemas.Internal.Cbaext._2013_05.Querymanagement;

@@ -1,0 +1,30 @@
+namespace Teamcenter.Schemas.Wireharness._2008_06.Wireharness {
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/WireHarness/2008-06/WireHarness", IsNullable=false)]
+    public class DeleteRouteObjectsResponse {
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+
+        [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.ServiceDataField;
+            }
+            set {
+                this.ServiceDataField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.ServiceDataField;
+        }
+
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.ServiceDataField = val;
+        }
+    }
+}

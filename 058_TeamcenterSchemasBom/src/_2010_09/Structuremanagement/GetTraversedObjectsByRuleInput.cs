@@ -1,0 +1,33 @@
+namespace Teamcenter.Schemas.Bom._2010_09.Structuremanagement {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Bom/2010-09/StructureManagement", IsNullable=false)]
+    public class GetTraversedObjectsByRuleInput {
+        
+        private TraversedObjectsInput inputField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("input")]
+        public TraversedObjectsInput Input {
+            get {
+                return this.inputField;
+            }
+            set {
+                this.inputField = value;
+            }
+        }
+        
+        public TraversedObjectsInput getInput() {
+            return this.inputField;
+        }
+        
+        public void setInput(TraversedObjectsInput val) {
+            this.inputField = val;
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Xml.Serialization;
+
+namespace Evsator.Schemas.Internal.Fourdplanning._2013_05.Structuresearch {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("ResultMap", Namespace="http://evsator.com/Schemas/Internal/FourDPlanning/2013-05/StructureSearch", IsNullable=false)]
+    public class ResultMap {
+        
+        private string keyField;
+        
+        private ObjectOccChainPair[] valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute("key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+        public System.String getKey()
+        {
+            return this.keyField;
+        }
+
+        public void setKey(System.String val)
+        {
+            this.keyField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public ObjectOccChainPair[] Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getValue()
+        {
+            if ((this.valueField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.valueField);
+            }
+        }
+
+        public void setValue(System.Collections.ArrayList val)
+        {
+            this.valueField = new ObjectOccChainPair[val.Count];
+            val.CopyTo(this.valueField);
+        }
+    }
+}

@@ -1,0 +1,73 @@
+namespace Fnd0.Schemas.Configfiltercriteria._2013_05.Variantmanagement {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://fnd0.com/Schemas/ConfigFilterCriteria/2013-05/VariantManagement", IsNullable=false)]
+    public class ConfigFormula {
+        
+        private string productNameSpaceField;
+        
+        private string productNameField;
+        
+        private string formulaField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="productNameSpace")]
+        public string ProductNameSpace {
+            get {
+                return this.productNameSpaceField;
+            }
+            set {
+                this.productNameSpaceField = value;
+            }
+        }
+	public string getProductNameSpace() {
+		return this.productNameSpaceField;
+	}
+	
+	public void setProductNameSpace(string val) {
+		this.productNameSpaceField = val;
+	}
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="productName")]
+        public string ProductName {
+            get {
+                return this.productNameField;
+            }
+            set {
+                this.productNameField = value;
+            }
+        }
+	public string getProductName() {
+		return this.productNameField;
+	}
+	
+	public void setProductName(string val) {
+		this.productNameField = val;
+	}
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="formula")]
+        public string Formula {
+            get {
+                return this.formulaField;
+            }
+            set {
+                this.formulaField = value;
+            }
+        }
+	public string getFormula() {
+		return this.formulaField;
+	}
+	
+	public void setFormula(string val) {
+		this.formulaField = val;
+	}
+    }
+}

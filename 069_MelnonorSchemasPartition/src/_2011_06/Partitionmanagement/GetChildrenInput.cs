@@ -1,0 +1,45 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using System.ComponentModel;
+using System.Collections.Generic;
+
+
+namespace Melnonor.Schemas.Partition._2011_06.Partitionmanagement
+{
+	[SerializableAttribute()]
+	[XmlTypeAttribute(AnonymousType=true)]
+	[DesignerCategoryAttribute("code")]
+	[XmlRootAttribute("GetChildrenInput", Namespace="http://melnonor.com/Schemas/Partition/2011-06/PartitionManagement", IsNullable=false)]
+	[GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[DebuggerStepThroughAttribute()]
+	public class GetChildrenInput {
+		
+		private GetChildrenInputInfo[] InputsField;
+		
+		[XmlElementAttribute("inputs")]
+		public GetChildrenInputInfo[] Inputs {
+			get {
+				return this.InputsField;
+			}
+			set {
+				this.InputsField = value;
+			}
+		}
+		
+		public ArrayList getInputs()  {
+			if( this.InputsField == null ) {
+				return new ArrayList();
+			}
+			return new ArrayList(this.InputsField);
+		}
+		
+		public void setInputs( ArrayList val )  {
+			this.InputsField = new GetChildrenInputInfo[val.Count];
+			val.CopyTo(this.InputsField);
+		}
+	}
+}

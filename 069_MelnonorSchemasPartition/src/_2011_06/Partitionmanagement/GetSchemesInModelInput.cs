@@ -1,0 +1,40 @@
+namespace Melnonor.Schemas.Partition._2011_06.Partitionmanagement {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://melnonor.com/Schemas/Partition/2011-06/PartitionManagement", IsNullable=false)]
+    public class GetSchemesInModelInput {
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] InputsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("inputs")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] Inputs {
+            get {
+                return this.InputsField;
+            }
+            set {
+                this.InputsField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets the Inputs value as an ArrayList
+        /// </summary>
+        public System.Collections.ArrayList getInputs() {
+            if (InputsField == null) {return new System.Collections.ArrayList();}
+            else return new System.Collections.ArrayList(InputsField);
+        }
+        
+        /// <summary>
+        /// Sets the Inputs value with an ArrayList
+        /// </summary>
+        public void setInputs(System.Collections.ArrayList val) {
+           InputsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+           val.CopyTo(InputsField);
+        }
+    }
+}

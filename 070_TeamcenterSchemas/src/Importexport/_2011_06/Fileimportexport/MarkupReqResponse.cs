@@ -1,0 +1,50 @@
+namespace Teamcenter.Schemas.Importexport._2011_06.Fileimportexport
+{
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+    using System.Xml.Serialization;
+    using System.Collections;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ImportExport/2011-06/FileImportExport", IsNullable=false)]
+    public class MarkupReqResponse
+    {
+        private MarkupReqOutputMap[] MarkupInfoField;
+        
+        private ServiceData ServiceDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("markupInfo")]
+        public MarkupReqOutputMap[] MarkupInfo
+        {
+            get { return MarkupInfoField; }
+            set {MarkupInfoField = value;}
+        }
+        public System.Collections.ArrayList getMarkupInfo() {
+            if (this.MarkupInfoField == null) {
+                return new System.Collections.ArrayList();
+            }
+            return new System.Collections.ArrayList(this.MarkupInfoField);
+        }
+        public void setMarkupInfo(System.Collections.ArrayList val) {
+            this.MarkupInfoField = new MarkupReqOutputMap[val.Count];
+            val.CopyTo(this.MarkupInfoField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public ServiceData ServiceData
+        {
+            get { return ServiceDataField; }
+            set {ServiceDataField = value;}
+        }
+        public ServiceData getServiceData() {
+            return this.ServiceDataField;
+        }
+        public void setServiceData(ServiceData val) {
+            this.ServiceDataField = val;
+        }
+    }
+}

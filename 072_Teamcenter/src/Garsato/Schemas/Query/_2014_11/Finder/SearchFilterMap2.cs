@@ -1,0 +1,60 @@
+namespace Garsato.Schemas.Query._2014_11.Finder
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Query/2014-11/Finder", IsNullable=false)]
+    public class SearchFilterMap2
+    {
+
+        private string keyField;
+
+        private SearchFilter2[] valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+	public string getKey() 
+	{
+		return this.keyField;
+	}
+	public void setKey( string val )
+	{
+		this.keyField = val;
+	}
+
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public SearchFilter2[] Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+	public System.Collections.ArrayList getValue() 
+	{
+		if ( this.valueField == null ) 
+		{
+			return new System.Collections.ArrayList();
+		}
+		return new System.Collections.ArrayList( this.valueField );
+	}
+	public void setValue( System.Collections.ArrayList val )
+	{
+		this.valueField = new SearchFilter2[val.Count];
+		val.CopyTo( this.valueField );
+	}
+    }
+}

@@ -1,0 +1,163 @@
+namespace Teamcenter.Schemas.Query._2014_11.Finder
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Collections;
+    using System.Xml.Schema;
+    using System;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("SearchResponse2", Namespace="http://teamcenter.com/Schemas/Query/2014-11/Finder", IsNullable=false)]
+    public class SearchResponse2
+    {
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="defaultFilterFieldDisplayCount")]
+        public int DefaultFilterFieldDisplayCount { set { this.DefaultFilterFieldDisplayCountField = value; } get { return this.DefaultFilterFieldDisplayCountField; } }
+        
+        public int getDefaultFilterFieldDisplayCount()
+        {
+            return this.DefaultFilterFieldDisplayCount;
+        }
+        
+        public void setDefaultFilterFieldDisplayCount(int val)
+        {
+            this.DefaultFilterFieldDisplayCount = val;
+        }
+        
+        private int DefaultFilterFieldDisplayCountField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="totalFound")]
+        public int TotalFound { set { this.TotalFoundField = value; } get { return this.TotalFoundField; } }
+        
+        public int getTotalFound()
+        {
+            return this.TotalFound;
+        }
+        
+        public void setTotalFound(int val)
+        {
+            this.TotalFound = val;
+        }
+        
+        private int TotalFoundField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="totalLoaded")]
+        public int TotalLoaded { set { this.TotalLoadedField = value; } get { return this.TotalLoadedField; } }
+        
+        public int getTotalLoaded()
+        {
+            return this.TotalLoaded;
+        }
+        
+        public void setTotalLoaded(int val)
+        {
+            this.TotalLoaded = val;
+        }
+        
+        private int TotalLoadedField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("searchResults")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] SearchResults { set { this.SearchResultsField = value; } get { return this.SearchResultsField; } }
+        
+        public System.Collections.ArrayList getSearchResults()
+        {
+            if ((this.SearchResultsField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.SearchResultsField);
+            }
+        }
+        
+        public void setSearchResults(System.Collections.ArrayList val)
+        {
+            this.SearchResultsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            val.CopyTo(this.SearchResultsField);
+        }
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] SearchResultsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("searchFilterMap")]
+        public SearchFilterMap2[] SearchFilterMap { set { this.SearchFilterMapField = value; } get { return this.SearchFilterMapField; } }
+        
+        public System.Collections.ArrayList getSearchFilterMap()
+        {
+            if ((this.SearchFilterMapField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.SearchFilterMapField);
+            }
+        }
+        
+        public void setSearchFilterMap(System.Collections.ArrayList val)
+        {
+            this.SearchFilterMapField = new SearchFilterMap2[val.Count];
+            val.CopyTo(this.SearchFilterMapField);
+        }
+        
+        private SearchFilterMap2[] SearchFilterMapField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("searchFilterCategories")]
+        public Teamcenter.Schemas.Query._2012_10.Finder.SearchFilterField[] SearchFilterCategories { set { this.SearchFilterCategoriesField = value; } get { return this.SearchFilterCategoriesField; } }
+        
+        public System.Collections.ArrayList getSearchFilterCategories()
+        {
+            if ((this.SearchFilterCategoriesField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.SearchFilterCategoriesField);
+            }
+        }
+        
+        public void setSearchFilterCategories(System.Collections.ArrayList val)
+        {
+            this.SearchFilterCategoriesField = new Teamcenter.Schemas.Query._2012_10.Finder.SearchFilterField[val.Count];
+            val.CopyTo(this.SearchFilterCategoriesField);
+        }
+        
+        private Teamcenter.Schemas.Query._2012_10.Finder.SearchFilterField[] SearchFilterCategoriesField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData { set { this.ServiceDataField = value; } get { return this.ServiceDataField; } }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        {
+            return this.ServiceData;
+        }
+        
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
+        {
+            this.ServiceData = val;
+        }
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("objectsGroupedByProperty")]
+        public ObjectsGroupedByProperty ObjectsGroupedByProperty { set { this.ObjectsGroupedByPropertyField = value; } get { return this.ObjectsGroupedByPropertyField; } }
+        
+        public ObjectsGroupedByProperty getObjectsGroupedByProperty()
+        {
+            return this.ObjectsGroupedByProperty;
+        }
+        
+        public void setObjectsGroupedByProperty(ObjectsGroupedByProperty val)
+        {
+            this.ObjectsGroupedByProperty = val;
+        }
+        
+        private ObjectsGroupedByProperty ObjectsGroupedByPropertyField;
+    }
+}

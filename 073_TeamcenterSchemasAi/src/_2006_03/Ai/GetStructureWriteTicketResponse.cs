@@ -1,0 +1,53 @@
+namespace Teamcenter.Schemas.Ai._2006_03.Ai {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Ai/2006-03/Ai", IsNullable=false)]
+    public class GetStructureWriteTicketResponse {
+        
+        private string TicketField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="ticket")]
+        public string Ticket {
+            get {
+                return this.TicketField;
+            }
+            set {
+                this.TicketField = value;
+            }
+        }
+        
+        public string getTicket() {
+            return this.TicketField;
+        }
+        
+        public void setTicket(string val) {
+            this.TicketField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.ServiceDataField;
+            }
+            set {
+                this.ServiceDataField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.ServiceDataField;
+        }
+
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.ServiceDataField = val;
+        }
+    }
+}

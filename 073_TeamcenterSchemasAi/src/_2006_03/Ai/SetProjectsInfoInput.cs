@@ -1,0 +1,65 @@
+namespace Teamcenter.Schemas.Ai._2006_03.Ai {
+    using System.Xml.Serialization;
+    
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Ai/2006-03/Ai", IsNullable=false)]
+    public class SetProjectsInfoInput {
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] projectIdsField;
+        
+        private ProjectInfo[] infosField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("projectIds")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ProjectIds {
+            get {
+                return this.projectIdsField;
+            }
+            set {
+                this.projectIdsField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getProjectIds() {
+            if((this.projectIdsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.projectIdsField);
+            }
+        }
+        
+        public void setProjectIds(System.Collections.ArrayList val) {
+            this.projectIdsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            val.CopyTo(this.projectIdsField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("infos")]
+        public ProjectInfo[] Infos {
+            get {
+                return this.infosField;
+            }
+            set {
+                this.infosField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getInfos() {
+            if((this.infosField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.infosField);
+            }
+        }
+        
+        public void setInfos(System.Collections.ArrayList val) {
+            this.infosField = new ProjectInfo[val.Count];
+            val.CopyTo(this.infosField);
+        }
+    }
+}

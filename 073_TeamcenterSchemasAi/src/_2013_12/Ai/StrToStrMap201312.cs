@@ -1,0 +1,53 @@
+namespace Teamcenter.Schemas.Ai._2013_12.Ai {
+    using System.Xml.Serialization;
+    
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Ai/2013-12/Ai", IsNullable=false)]
+    public class StrToStrMap201312 {
+        
+        private string keyField;
+        
+        private string valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+        public string getKey() {
+            return this.keyField;
+        }
+        
+        public void setKey(string val) {
+            this.keyField = val;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "value")]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public string getValue() {
+            return this.valueField;
+        }
+        
+        public void setValue(string val) {
+            this.valueField = val;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Teamcenter.Schemas.Ai._2014_12.Ai
+{
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Ai/2014-12/Ai", IsNullable=false)]
+    public class CreateApplicationInterfaceRecordsInput
+    {
+        
+        private CreateAppInterfaceRecordInput[] InputField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("input")]
+        public CreateAppInterfaceRecordInput[] Input
+        {
+            get
+            {
+                return this.InputField;
+            }
+            set
+            {
+                this.InputField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getInput()
+        {
+            if ((this.InputField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.InputField);
+            }
+        }
+        
+        public void setInput(System.Collections.ArrayList val)
+        {
+            this.InputField = new CreateAppInterfaceRecordInput[val.Count];
+            val.CopyTo(this.InputField);
+        }
+    }
+}

@@ -1,0 +1,111 @@
+namespace Quabenex.Schemas.Cpdcore._2011_06.Datamanagement
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Collections;
+    using System.Xml.Schema;
+    using System.Xml;
+    
+    
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://quabenex.com/Schemas/CpdCore/2011-06/DataManagement", IsNullable=false)]
+    public class CreateOrUpdateDesignFeaturesResponse
+    {
+        
+        private StringToBoMap[] ClientIDMapField;
+        
+        private StringToStringMap[] ConnectionIDMapField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("clientIDMap")]
+        public StringToBoMap[] ClientIDMap
+        {
+            get
+            {
+                return this.ClientIDMapField;
+            }
+            set
+            {
+                this.ClientIDMapField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getClientIDMap()
+        {
+            if ((this.ClientIDMapField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.ClientIDMapField);
+            }
+        }
+        
+        public void setClientIDMap(System.Collections.ArrayList val)
+        {
+            this.ClientIDMapField = new StringToBoMap[val.Count];
+            val.CopyTo(this.ClientIDMapField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("connectionIDMap")]
+        public StringToStringMap[] ConnectionIDMap
+        {
+            get
+            {
+                return this.ConnectionIDMapField;
+            }
+            set
+            {
+                this.ConnectionIDMapField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getConnectionIDMap()
+        {
+            if ((this.ConnectionIDMapField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.ConnectionIDMapField);
+            }
+        }
+        
+        public void setConnectionIDMap(System.Collections.ArrayList val)
+        {
+            this.ConnectionIDMapField = new StringToStringMap[val.Count];
+            val.CopyTo(this.ConnectionIDMapField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base", ElementName="ServiceData")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        {
+            get
+            {
+                return this.ServiceDataField;
+            }
+            set
+            {
+                this.ServiceDataField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        {
+            return this.ServiceDataField;
+        }
+        
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
+        {
+            this.ServiceDataField = val;
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace Quabenex.Schemas.Cpdcore._2011_06.Structureexpand {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("BoToStringMap", Namespace="http://quabenex.com/Schemas/CpdCore/2011-06/StructureExpand", IsNullable=false)]
+    public class BoToStringMap {
+        
+        private string ValueField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject KeyField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+        
+        public string getValue() {
+            return this.ValueField;
+        }
+        
+        public void setValue(string val) {
+            this.ValueField = val;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("key")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa. _2006_03.Base.ModelObject getKey() {
+            return ((Teamcenter.Schemas.Soa. _2006_03.Base.ModelObject)(this.KeyField));
+        }
+        
+        public void setKey(Teamcenter.Schemas.Soa. _2006_03.Base.ModelObject val) {
+            this.KeyField = val;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace Quabenex.Schemas.Cpdcore._2012_06.Datamanagement
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Collections;
+    using System.Xml.Schema;
+    using System.Xml;
+    
+    
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://quabenex.com/Schemas/CpdCore/2012-06/DataManagement", IsNullable=false)]
+    public class CreateOrUpdateDesignControlElements2Input
+    {
+        
+        private Quabenex.Schemas.Cpdcore._2011_06.Datamanagement.DesignControlElementsInfo[] ElementInfosField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("elementInfos")]
+        public Quabenex.Schemas.Cpdcore._2011_06.Datamanagement.DesignControlElementsInfo[] ElementInfos
+        {
+            get
+            {
+                return this.ElementInfosField;
+            }
+            set
+            {
+                this.ElementInfosField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getElementInfos()
+        {
+            if ((this.ElementInfosField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.ElementInfosField);
+            }
+        }
+        
+        public void setElementInfos(System.Collections.ArrayList val)
+        {
+            this.ElementInfosField = new Quabenex.Schemas.Cpdcore._2011_06.Datamanagement.DesignControlElementsInfo[val.Count];
+            val.CopyTo(this.ElementInfosField);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+namespace Teamcenter.Schemas.Allocations._2007_01.Allocation {
+
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Allocations/2007-01/Allocation", IsNullable=false)]
+    public class AllocationWindowInfo {
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject allocationContextField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject allocationRuleField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] openedBOMWindowsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("allocationContext")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject AllocationContext {
+            get {
+                return this.allocationContextField;
+            }
+            set {
+                this.allocationContextField = value;
+            }
+        }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getAllocationContext()
+        {
+            return this.allocationContextField;
+        }
+        public void setAllocationContext(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+        {
+            this.allocationContextField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("allocationRule")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject AllocationRule {
+            get {
+                return this.allocationRuleField;
+            }
+            set {
+                this.allocationRuleField = value;
+            }
+        }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getAllocationRule()
+        {
+            return this.allocationRuleField;
+        }
+        public void setAllocationRule(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+        {
+            this.allocationRuleField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("openedBOMWindows")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] OpenedBOMWindows {
+            get {
+                return this.openedBOMWindowsField;
+            }
+            set {
+                this.openedBOMWindowsField = value;
+            }
+        }
+        public System.Collections.ArrayList getOpenedBOMWindows() {
+            if ((this.openedBOMWindowsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.openedBOMWindowsField);
+            }
+        }
+        public void setOpenedBOMWindows(System.Collections.ArrayList val) {
+            this.openedBOMWindowsField = ((Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[])(val.ToArray(typeof(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject))));
+        }
+    }
+}
