@@ -1,6 +1,6 @@
-namespace Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement {
+namespace Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement {
     using System.Xml.Serialization;
-    using Garsato.Schemas.Soa._2006_03.Base;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -8,7 +8,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/CalendarManagement/2007-06/CalendarManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/CalendarManagement/2007-06/CalendarManagement", IsNullable=false)]
     public class CalendarData {
         
         private string NameField;

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement {
+namespace Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement {
     using System.Xml.Serialization;
     
     
@@ -7,7 +7,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/CalendarManagement/2007-06/CalendarManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/CalendarManagement/2007-06/CalendarManagement", IsNullable=false)]
     public class CalendarEventData {
         
         private System.DateTime EventExpiryDateField;

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
+namespace Teamcenter.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
     using System.Xml.Serialization;
 
 
@@ -7,12 +7,12 @@ namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/CalendarManagement/2008-06/CalendarManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/CalendarManagement/2008-06/CalendarManagement", IsNullable=false)]
     public class CalendarContainer {
         
         private CalendarData TccalendarAttributesField;
         
-        private Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[] NewEventsField;
+        private Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[] NewEventsField;
         
         [System.Xml.Serialization.XmlElementAttribute("tccalendarAttributes")]
         public CalendarData TccalendarAttributes {
@@ -33,7 +33,7 @@ namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("newEvents")]
-        public Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[] NewEvents {
+        public Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[] NewEvents {
             get {
                 return this.NewEventsField;
             }
@@ -52,7 +52,7 @@ namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
         }
 
         public void setNewEvents(System.Collections.ArrayList val) {
-            this.NewEventsField = ((Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[])(val.ToArray(typeof(Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData))));
+            this.NewEventsField = ((Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[])(val.ToArray(typeof(Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData))));
         }
     }
 }

@@ -1,7 +1,7 @@
-namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
+namespace Teamcenter.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
     using System.Xml.Serialization;
-    using Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement;
-    using Garsato.Schemas.Soa._2006_03.Base;
+    using Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -9,7 +9,7 @@ namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/CalendarManagement/2008-06/CalendarManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/CalendarManagement/2008-06/CalendarManagement", IsNullable=false)]
     public class CalendarData {
         
         private string TimeZoneField;

@@ -6,11 +6,11 @@ using System.Diagnostics;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
  
 #pragma warning disable 1591
 
-namespace Garsato.Schemas.Administration._2006_03.Irm
+namespace Teamcenter.Schemas.Administration._2006_03.Irm
 {
     ///<summary>
     ///<para>
@@ -22,7 +22,7 @@ namespace Garsato.Schemas.Administration._2006_03.Irm
     [Serializable()]
     [DebuggerStepThrough()]
     [XmlType(AnonymousType=true)]
-    [XmlRoot(Namespace="http://garsato.com/Schemas/Administration/2006-03/IRM", IsNullable=false)]
+    [XmlRoot(Namespace="http://teamcenter.com/Schemas/Administration/2006-03/IRM", IsNullable=false)]
     [GeneratedCode("xsd2csharp", "1.0")]
     [DesignerCategory("code")]
     public class GetProtectionReportResponse
@@ -87,7 +87,7 @@ namespace Garsato.Schemas.Administration._2006_03.Irm
          *Property accessor for ServiceData.
          *</summary>
          */
-        [XmlElement(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
+        [XmlElement(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
         public ServiceData ServiceData
         {
             get

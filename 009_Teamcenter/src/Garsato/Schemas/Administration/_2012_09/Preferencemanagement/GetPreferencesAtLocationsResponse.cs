@@ -6,11 +6,11 @@ using System.Diagnostics;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
  
 #pragma warning disable 1591
 
-namespace Garsato.Schemas.Administration._2012_09.Preferencemanagement
+namespace Teamcenter.Schemas.Administration._2012_09.Preferencemanagement
 {
     ///<summary>
     ///<para>
@@ -22,7 +22,7 @@ namespace Garsato.Schemas.Administration._2012_09.Preferencemanagement
     [Serializable()]
     [DebuggerStepThrough()]
     [XmlType(AnonymousType=true)]
-    [XmlRoot(Namespace="http://garsato.com/Schemas/Administration/2012-09/PreferenceManagement", IsNullable=false)]
+    [XmlRoot(Namespace="http://teamcenter.com/Schemas/Administration/2012-09/PreferenceManagement", IsNullable=false)]
     [GeneratedCode("xsd2csharp", "1.0")]
     [DesignerCategory("code")]
     public class GetPreferencesAtLocationsResponse
@@ -37,7 +37,7 @@ namespace Garsato.Schemas.Administration._2012_09.Preferencemanagement
          *Property accessor for ServiceData.
          *</summary>
          */
-        [XmlElement(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
+        [XmlElement(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
         public ServiceData ServiceData
         {
             get

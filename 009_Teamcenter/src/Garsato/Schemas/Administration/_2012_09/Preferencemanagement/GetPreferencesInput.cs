@@ -9,7 +9,7 @@ using System.Xml.Serialization;
  
 #pragma warning disable 1591
 
-namespace Garsato.Schemas.Administration._2012_09.Preferencemanagement
+namespace Teamcenter.Schemas.Administration._2012_09.Preferencemanagement
 {
     ///<summary>
     ///<para>
@@ -21,7 +21,7 @@ namespace Garsato.Schemas.Administration._2012_09.Preferencemanagement
     [Serializable()]
     [DebuggerStepThrough()]
     [XmlType(AnonymousType=true)]
-    [XmlRoot(Namespace="http://garsato.com/Schemas/Administration/2012-09/PreferenceManagement", IsNullable=false)]
+    [XmlRoot(Namespace="http://teamcenter.com/Schemas/Administration/2012-09/PreferenceManagement", IsNullable=false)]
     [GeneratedCode("xsd2csharp", "1.0")]
     [DesignerCategory("code")]
     public class GetPreferencesInput

@@ -5,11 +5,11 @@ using System.Diagnostics;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
  
 #pragma warning disable 1591
 
-namespace Garsato.Schemas.Administration._2012_09.Usermanagement
+namespace Teamcenter.Schemas.Administration._2012_09.Usermanagement
 {
     ///<summary>
     ///<para>
@@ -20,7 +20,7 @@ namespace Garsato.Schemas.Administration._2012_09.Usermanagement
     [Serializable()]
     [DebuggerStepThrough()]
     [XmlType(AnonymousType=true)]
-    [XmlRoot(Namespace="http://garsato.com/Schemas/Administration/2012-09/UserManagement", IsNullable=false)]
+    [XmlRoot(Namespace="http://teamcenter.com/Schemas/Administration/2012-09/UserManagement", IsNullable=false)]
     [GeneratedCode("xsd2csharp", "1.0")]
     [DesignerCategory("code")]
     public class GetUserGroupMembersInputData

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
  
 #pragma warning disable 1591
 
-namespace Garsato.Schemas.Administration._2012_10.Irm
+namespace Teamcenter.Schemas.Administration._2012_10.Irm
 {
     ///<summary>
     ///<para>
@@ -17,7 +17,7 @@ namespace Garsato.Schemas.Administration._2012_10.Irm
     [Serializable()]
     [DebuggerStepThrough()]
     [XmlType(AnonymousType=true)]
-    [XmlRoot(Namespace="http://garsato.com/Schemas/Administration/2012-10/IRM", IsNullable=false)]
+    [XmlRoot(Namespace="http://teamcenter.com/Schemas/Administration/2012-10/IRM", IsNullable=false)]
     [GeneratedCode("xsd2csharp", "1.0")]
     [DesignerCategory("code")]
     public class GetSessionValuesInput

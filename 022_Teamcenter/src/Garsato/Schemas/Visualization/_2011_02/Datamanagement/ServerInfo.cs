@@ -5,14 +5,14 @@ using System.Collections;
 using System.Xml.Schema;
 using System.ComponentModel;
 
-namespace Garsato.Schemas.Visualization._2011_02.Datamanagement
+namespace Teamcenter.Schemas.Visualization._2011_02.Datamanagement
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-	[System.Xml.Serialization.XmlRootAttribute("ServerInfo", Namespace="http://garsato.com/Schemas/Visualization/2011-02/DataManagement", IsNullable=false)]
+	[System.Xml.Serialization.XmlRootAttribute("ServerInfo", Namespace="http://teamcenter.com/Schemas/Visualization/2011-02/DataManagement", IsNullable=false)]
 	public class ServerInfo {
 		
 		private string HostpathField;

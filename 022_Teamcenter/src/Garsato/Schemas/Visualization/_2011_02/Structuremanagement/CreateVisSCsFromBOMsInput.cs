@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
+namespace Teamcenter.Schemas.Visualization._2011_02.Structuremanagement {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Collections;
@@ -9,7 +9,7 @@ namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Visualization/2011-02/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Visualization/2011-02/StructureManagement", IsNullable=false)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class CreateVisSCsFromBOMsInput {

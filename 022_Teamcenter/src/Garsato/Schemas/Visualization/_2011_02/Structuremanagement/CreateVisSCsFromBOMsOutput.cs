@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
+namespace Teamcenter.Schemas.Visualization._2011_02.Structuremanagement {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Xml.Schema;
@@ -8,14 +8,14 @@ namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Visualization/2011-02/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Visualization/2011-02/StructureManagement", IsNullable=false)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class CreateVisSCsFromBOMsOutput {
         
         private string clientIdField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject structureRecipeField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject structureRecipeField;
         
         [System.Xml.Serialization.XmlAttributeAttribute("clientId")]
         public string ClientId {
@@ -36,7 +36,7 @@ namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("structureRecipe")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject StructureRecipe {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject StructureRecipe {
             get {
                 return this.structureRecipeField;
             }
@@ -45,11 +45,11 @@ namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
             }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getStructureRecipe() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getStructureRecipe() {
             return this.structureRecipeField;
         }
 
-        public void setStructureRecipe(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setStructureRecipe(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.structureRecipeField = val;
         }
     }

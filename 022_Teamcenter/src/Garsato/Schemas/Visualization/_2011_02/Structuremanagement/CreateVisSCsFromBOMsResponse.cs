@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
+namespace Teamcenter.Schemas.Visualization._2011_02.Structuremanagement {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Collections;
@@ -9,14 +9,14 @@ namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Visualization/2011-02/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Visualization/2011-02/StructureManagement", IsNullable=false)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class CreateVisSCsFromBOMsResponse {
         
         private CreateVisSCsFromBOMsOutput[] outputField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
         
         [System.Xml.Serialization.XmlElementAttribute("output")]
         public CreateVisSCsFromBOMsOutput[] Output {
@@ -42,8 +42,8 @@ namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
             val.CopyTo(this.outputField);
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.serviceDataField;
             }
@@ -52,11 +52,11 @@ namespace Garsato.Schemas.Visualization._2011_02.Structuremanagement {
             }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.serviceDataField;
         }
 
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.serviceDataField = val;
         }
     }

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Visualization._2013_05.Structuremanagement {
+namespace Teamcenter.Schemas.Visualization._2013_05.Structuremanagement {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Collections;
@@ -9,17 +9,17 @@ namespace Garsato.Schemas.Visualization._2013_05.Structuremanagement {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Visualization/2013-05/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Visualization/2013-05/StructureManagement", IsNullable=false)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class CreateVisSCsFromBOMsInput {
         
-        private Garsato.Schemas.Visualization._2011_02.Structuremanagement.CreateVisSCsFromBOMsInfo[] infoField;
+        private Teamcenter.Schemas.Visualization._2011_02.Structuremanagement.CreateVisSCsFromBOMsInfo[] infoField;
         
         private OptionKeyToOptionValueMap[] optionsField;
         
         [System.Xml.Serialization.XmlElementAttribute("info")]
-        public Garsato.Schemas.Visualization._2011_02.Structuremanagement.CreateVisSCsFromBOMsInfo[] Info {
+        public Teamcenter.Schemas.Visualization._2011_02.Structuremanagement.CreateVisSCsFromBOMsInfo[] Info {
             get {
                 return this.infoField;
             }
@@ -38,7 +38,7 @@ namespace Garsato.Schemas.Visualization._2013_05.Structuremanagement {
         }
 
         public void setInfo(System.Collections.ArrayList val) {
-            this.infoField = new Garsato.Schemas.Visualization._2011_02.Structuremanagement.CreateVisSCsFromBOMsInfo[val.Count];
+            this.infoField = new Teamcenter.Schemas.Visualization._2011_02.Structuremanagement.CreateVisSCsFromBOMsInfo[val.Count];
             val.CopyTo(this.infoField);
         }
 

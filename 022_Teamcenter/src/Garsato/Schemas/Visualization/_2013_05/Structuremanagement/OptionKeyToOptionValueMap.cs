@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Visualization._2013_05.Structuremanagement
+namespace Teamcenter.Schemas.Visualization._2013_05.Structuremanagement
 {
     using System.Xml.Serialization;
 
@@ -7,7 +7,7 @@ namespace Garsato.Schemas.Visualization._2013_05.Structuremanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Visualization/2013-05/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Visualization/2013-05/StructureManagement", IsNullable=false)]
     public class OptionKeyToOptionValueMap
     {
         

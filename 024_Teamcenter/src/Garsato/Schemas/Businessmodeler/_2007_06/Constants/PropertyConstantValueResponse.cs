@@ -1,15 +1,15 @@
-namespace Garsato.Schemas.Businessmodeler._2007_06.Constants {
+namespace Teamcenter.Schemas.Businessmodeler._2007_06.Constants {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/BusinessModeler/2007-06/Constants", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/BusinessModeler/2007-06/Constants", IsNullable=false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     public class PropertyConstantValueResponse {
         
         private PropertyConstantValue[] constantValuesField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
         
         [System.Xml.Serialization.XmlElementAttribute("constantValues")]
         public PropertyConstantValue[] ConstantValues {
@@ -34,8 +34,8 @@ namespace Garsato.Schemas.Businessmodeler._2007_06.Constants {
             this.constantValuesField = ((PropertyConstantValue[])(val.ToArray(typeof(PropertyConstantValue))));
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.serviceDataField;
             }
@@ -44,11 +44,11 @@ namespace Garsato.Schemas.Businessmodeler._2007_06.Constants {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.serviceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.serviceDataField = val;
         }
     }

@@ -1,9 +1,9 @@
-namespace Garsato.Schemas.Businessmodeler._2007_06.Rulesbasedframework {
+namespace Teamcenter.Schemas.Businessmodeler._2007_06.Rulesbasedframework {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/BusinessModeler/2007-06/RulesBasedFramework", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/BusinessModeler/2007-06/RulesBasedFramework", IsNullable=false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     public class RbfValue {
         
@@ -21,7 +21,7 @@ namespace Garsato.Schemas.Businessmodeler._2007_06.Rulesbasedframework {
         
         private double doubleValueField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject tagValueField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject tagValueField;
         
         [System.Xml.Serialization.XmlAttributeAttribute("stringValue")]
         public string StringValue {
@@ -150,7 +150,7 @@ namespace Garsato.Schemas.Businessmodeler._2007_06.Rulesbasedframework {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tagValue")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject TagValue {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject TagValue {
             get {
                 return this.tagValueField;
             }
@@ -159,11 +159,11 @@ namespace Garsato.Schemas.Businessmodeler._2007_06.Rulesbasedframework {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getTagValue() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getTagValue() {
             return this.tagValueField;
         }
         
-        public void setTagValue(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setTagValue(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.tagValueField = val;
         }
     }

@@ -1,13 +1,13 @@
-namespace Garsato.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
+namespace Teamcenter.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
 {
-    using Garsato.Schemas.Soa._2006_03.Base;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/AuthorizedDataAccess/2007-06/LicenseManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/AuthorizedDataAccess/2007-06/LicenseManagement", IsNullable=false)]
     public class LicenseIdAndType
     {
         

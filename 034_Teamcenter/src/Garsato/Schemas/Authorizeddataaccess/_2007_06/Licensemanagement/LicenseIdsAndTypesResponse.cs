@@ -1,19 +1,19 @@
-namespace Garsato.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
+namespace Teamcenter.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
 {
-    using Garsato.Schemas.Soa._2006_03.Base;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/AuthorizedDataAccess/2007-06/LicenseManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/AuthorizedDataAccess/2007-06/LicenseManagement", IsNullable=false)]
     public class LicenseIdsAndTypesResponse
     {
         
         private LicenseIdAndType[] licIdTypeField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
         
         [System.Xml.Serialization.XmlElementAttribute("licIdType")]
         public LicenseIdAndType[] LicIdType
@@ -42,8 +42,8 @@ namespace Garsato.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
 		this.licIdTypeField = new LicenseIdAndType[val.Count];
 		val.CopyTo(this.licIdTypeField);
 		}
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get
             {
@@ -55,12 +55,12 @@ namespace Garsato.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
             }
         }
 
-		public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+		public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
 		{
 		return this.serviceDataField;
 		}
 
-		public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val)
+		public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
 		{
 		this.serviceDataField = val;
 		}

@@ -1,19 +1,19 @@
-namespace Garsato.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
+namespace Teamcenter.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
 {
-    using Garsato.Schemas.Soa._2006_03.Base;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/AuthorizedDataAccess/2007-06/LicenseManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/AuthorizedDataAccess/2007-06/LicenseManagement", IsNullable=false)]
     public class LicenseInput
     {
         
         private string[] selectedLicensesField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] objectsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] objectsField;
         
         [System.Xml.Serialization.XmlElementAttribute("selectedLicenses")]
         public string[] SelectedLicenses
@@ -43,7 +43,7 @@ namespace Garsato.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
 		val.CopyTo(this.selectedLicensesField);
 		}
         [System.Xml.Serialization.XmlElementAttribute("objects")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] Objects
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] Objects
         {
             get
             {
@@ -66,7 +66,7 @@ namespace Garsato.Schemas.Authorizeddataaccess._2007_06.Licensemanagement
 		
 		public void setObjects(System.Collections.ArrayList val)
 		{
-		this.objectsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+		this.objectsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
 		val.CopyTo(this.objectsField);
 		}
     }

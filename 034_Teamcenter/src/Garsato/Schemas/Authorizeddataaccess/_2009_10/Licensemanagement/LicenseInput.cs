@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Authorizeddataaccess._2009_10.Licensemanagement
+namespace Teamcenter.Schemas.Authorizeddataaccess._2009_10.Licensemanagement
 {
     using System.Xml.Serialization;
 
@@ -7,13 +7,13 @@ namespace Garsato.Schemas.Authorizeddataaccess._2009_10.Licensemanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/AuthorizedDataAccess/2009-10/LicenseManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/AuthorizedDataAccess/2009-10/LicenseManagement", IsNullable=false)]
     public class LicenseInput
     {
         
         private string[] selectedLicensesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] objectsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] objectsField;
         
         private string[] eadParagraphField;
         
@@ -46,7 +46,7 @@ namespace Garsato.Schemas.Authorizeddataaccess._2009_10.Licensemanagement
 		}
 
         [System.Xml.Serialization.XmlElementAttribute("objects")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] Objects
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] Objects
         {
             get
             {
@@ -69,7 +69,7 @@ namespace Garsato.Schemas.Authorizeddataaccess._2009_10.Licensemanagement
 
 		public void setObjects(System.Collections.ArrayList val)
 		{
-		this.objectsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+		this.objectsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
 		val.CopyTo(this.objectsField);
 		}
 

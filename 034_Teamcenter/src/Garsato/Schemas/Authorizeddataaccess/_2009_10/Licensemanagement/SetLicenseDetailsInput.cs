@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Authorizeddataaccess._2009_10.Licensemanagement
+namespace Teamcenter.Schemas.Authorizeddataaccess._2009_10.Licensemanagement
 {
     using System.Xml.Serialization;
 
@@ -7,7 +7,7 @@ namespace Garsato.Schemas.Authorizeddataaccess._2009_10.Licensemanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/AuthorizedDataAccess/2009-10/LicenseManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/AuthorizedDataAccess/2009-10/LicenseManagement", IsNullable=false)]
     public class SetLicenseDetailsInput
     {
         

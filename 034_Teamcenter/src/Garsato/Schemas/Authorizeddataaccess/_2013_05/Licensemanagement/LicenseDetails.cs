@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Authorizeddataaccess._2013_05.Licensemanagement
+namespace Teamcenter.Schemas.Authorizeddataaccess._2013_05.Licensemanagement
 {
     using System.Xml.Serialization;
 
@@ -7,7 +7,7 @@ namespace Garsato.Schemas.Authorizeddataaccess._2013_05.Licensemanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/AuthorizedDataAccess/2013-05/LicenseManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/AuthorizedDataAccess/2013-05/LicenseManagement", IsNullable=false)]
     public class LicenseDetails
     {
         

@@ -3,23 +3,23 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Collections;
 using System.Xml.Serialization;
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
 
-namespace Garsato.Schemas.Vendormanagement._2012_09.Vendormanagement
+namespace Teamcenter.Schemas.Vendormanagement._2012_09.Vendormanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2012-09/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2012-09/VendorManagement",
     IsNullable = false)]
     public class AddRemoveVendorRolesInput 
     {
     
         private VendorRoleData[] VendorRolesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject VendorRevRefField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject VendorRevRefField;
     
         [System.Xml.Serialization.XmlElementAttribute("vendorRoles")]
         public VendorRoleData[] VendorRoles
@@ -40,29 +40,29 @@ namespace Garsato.Schemas.Vendormanagement._2012_09.Vendormanagement
         }
     
         [System.Xml.Serialization.XmlElementAttribute("vendorRevRef")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject VendorRevRef
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject VendorRevRef
         {
             get { return VendorRevRefField; }
             set { VendorRevRefField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getVendorRevRef() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getVendorRevRef() {
             return VendorRevRefField;
         }
     
-        public void setVendorRevRef(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setVendorRevRef(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             VendorRevRefField = val;
         }
     }
 }
-namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
+namespace Teamcenter.Schemas.Vendormanagement._2007_06.Vendormanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Vendormanagement/2007-06/VendorManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Vendormanagement/2007-06/VendorManagement", IsNullable=false)]
     public class BidPackageProps
     {
         private string ClientIdField;
@@ -169,14 +169,14 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
     }
 }
 
-namespace Garsato.Schemas.Vendormanagement._2008_06.Vendormanagement
+namespace Teamcenter.Schemas.Vendormanagement._2008_06.Vendormanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2008-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2008-06/VendorManagement",
     IsNullable = false)]
     public class ChangedPartStatus 
     {
@@ -238,34 +238,34 @@ namespace Garsato.Schemas.Vendormanagement._2008_06.Vendormanagement
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2008-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2008-06/VendorManagement",
     IsNullable = false)]
     public class ChangeVendorInputInfo 
     {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject VendorToChangeField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject VendorToChangeField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] VendorPartsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] VendorPartsField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject NewVendorField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject NewVendorField;
      
         [System.Xml.Serialization.XmlElementAttribute("vendorToChange")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject VendorToChange
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject VendorToChange
         {
             get { return VendorToChangeField; }
             set { VendorToChangeField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getVendorToChange() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getVendorToChange() {
             return VendorToChangeField;
         }
     
-        public void setVendorToChange(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setVendorToChange(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             VendorToChangeField = val;
         }
     
         [System.Xml.Serialization.XmlElementAttribute("vendorParts")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] VendorParts
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] VendorParts
         {
             get { return VendorPartsField; }
             set { VendorPartsField = value; }
@@ -278,22 +278,22 @@ namespace Garsato.Schemas.Vendormanagement._2008_06.Vendormanagement
         }
     
         public void setVendorParts(System.Collections.ArrayList val) {
-            VendorPartsField =  new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            VendorPartsField =  new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(VendorPartsField);
         }
     
         [System.Xml.Serialization.XmlElementAttribute("newVendor")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject NewVendor
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject NewVendor
         {
             get { return NewVendorField; }
             set { NewVendorField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getNewVendor() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getNewVendor() {
             return this.NewVendorField;
         }
     
-        public void setNewVendor(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setNewVendor(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.NewVendorField = val;
         }
     }
@@ -303,7 +303,7 @@ namespace Garsato.Schemas.Vendormanagement._2008_06.Vendormanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2008-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2008-06/VendorManagement",
     IsNullable = false)]
     public class ChangeVendorInput 
     {
@@ -332,7 +332,7 @@ namespace Garsato.Schemas.Vendormanagement._2008_06.Vendormanagement
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2008-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2008-06/VendorManagement",
     IsNullable = false)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.SerializableAttribute()]
@@ -341,7 +341,7 @@ namespace Garsato.Schemas.Vendormanagement._2008_06.Vendormanagement
         
         private ChangeVendorStatus[] StatusesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
     
         [System.Xml.Serialization.XmlElementAttribute("statuses")]
         public ChangeVendorStatus[] Statuses
@@ -361,18 +361,18 @@ namespace Garsato.Schemas.Vendormanagement._2008_06.Vendormanagement
             val.CopyTo(StatusesField);
         }
     
-        [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace = "http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace = "http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get { return ServiceDataField; }
             set { ServiceDataField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return ServiceDataField;
         }
     
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             ServiceDataField = val;
         }
     }
@@ -382,7 +382,7 @@ namespace Garsato.Schemas.Vendormanagement._2008_06.Vendormanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2008-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2008-06/VendorManagement",
     IsNullable = false)]
     public class ChangeVendorStatus 
     {
@@ -409,14 +409,14 @@ namespace Garsato.Schemas.Vendormanagement._2008_06.Vendormanagement
     }
 }
 
-namespace Garsato.Schemas.Internal.Vendormanagement._2008_06.Vendormanagement
+namespace Teamcenter.Schemas.Internal.Vendormanagement._2008_06.Vendormanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Internal/Vendormanagement/2008-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Internal/Vendormanagement/2008-06/VendorManagement",
     IsNullable = false)]
     public class ConditionData 
     {
@@ -457,22 +457,22 @@ namespace Garsato.Schemas.Internal.Vendormanagement._2008_06.Vendormanagement
     }
 }
 
-namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
+namespace Teamcenter.Schemas.Vendormanagement._2007_06.Vendormanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2007-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2007-06/VendorManagement",
     IsNullable = false)]
     public class CreateBidPacksOutput 
     {
         private string ClientIdField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackageField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackageField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackageRevField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackageRevField;
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
         public string ClientId
@@ -490,32 +490,32 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
         }
     
         [System.Xml.Serialization.XmlElementAttribute("bidPackage")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackage
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackage
         {
             get { return BidPackageField; }
             set { BidPackageField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBidPackage() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBidPackage() {
             return BidPackageField;
         }
     
-        public void setBidPackage(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setBidPackage(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             BidPackageField = val;
         }
     
         [System.Xml.Serialization.XmlElementAttribute("bidPackageRev")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackageRev
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackageRev
         {
             get { return BidPackageRevField; }
             set { BidPackageRevField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBidPackageRev() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBidPackageRev() {
             return BidPackageRevField;
         }
     
-        public void setBidPackageRev(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setBidPackageRev(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             BidPackageRevField = val;
         }
     }
@@ -525,13 +525,13 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Vendormanagement/2007-06/VendorManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Vendormanagement/2007-06/VendorManagement", IsNullable=false)]
     public class CreateBidPacksResponse
     {
 
         private CreateBidPacksOutput[] OutputField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute("output")]
         public CreateBidPacksOutput[] Output
@@ -553,18 +553,18 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
             val.CopyTo(this.OutputField);
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get { return this.ServiceDataField; }
             set { this.ServiceDataField = value; }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.ServiceDataField;
         }
 
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.ServiceDataField = val;
         }
     }
@@ -574,7 +574,7 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2007-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2007-06/VendorManagement",
     IsNullable = false)]
     public class CreateOrUpdateBidPackagesInput 
     {
@@ -583,7 +583,7 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
         
         private BidPackageProps[] PropertiesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject ContainerField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ContainerField;
     
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "relationType")]
         public string RelationType
@@ -619,17 +619,17 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
         }
     
         [System.Xml.Serialization.XmlElementAttribute("container")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Container
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Container
         {
             get { return ContainerField; }
             set { ContainerField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getContainer() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getContainer() {
             return ContainerField;
         }
     
-        public void setContainer(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setContainer(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             ContainerField = val;
         }
     }
@@ -639,14 +639,14 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2007-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2007-06/VendorManagement",
     IsNullable = false)]
     public class CreateOrUpdateLineItemsInput 
     {
         
         private LineItemProps[] PropertiesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackageField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackageField;
     
         [System.Xml.Serialization.XmlElementAttribute("properties")]
         public LineItemProps[] Properties
@@ -667,36 +667,36 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
         }
     
         [System.Xml.Serialization.XmlElementAttribute("bidPackage")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackage
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackage
         {
             get { return BidPackageField; }
             set { BidPackageField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBidPackage() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBidPackage() {
             return BidPackageField;
         }
     
-        public void setBidPackage(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setBidPackage(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             BidPackageField = val;
         }
     }
 }
-namespace Garsato.Schemas.Internal.Vendormanagement._2008_05.Vendormanagement
+namespace Teamcenter.Schemas.Internal.Vendormanagement._2008_05.Vendormanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Internal/Vendormanagement/2008-05/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Internal/Vendormanagement/2008-05/VendorManagement",
     IsNullable = false)]
     public class CreateOrUpdateLineItemsInput 
     {
         
         private LineItemPropsWithType[] PropertiesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackageField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackageField;
     
         [System.Xml.Serialization.XmlElementAttribute("properties")]
         public LineItemPropsWithType[] Properties
@@ -717,35 +717,35 @@ namespace Garsato.Schemas.Internal.Vendormanagement._2008_05.Vendormanagement
         }
     
         [System.Xml.Serialization.XmlElementAttribute("bidPackage")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackage
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackage
         {
             get { return BidPackageField; }
             set { BidPackageField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBidPackage() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBidPackage() {
             return BidPackageField;
         }
     
-        public void setBidPackage(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setBidPackage(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             BidPackageField = val;
         }
     }
 }
-namespace Garsato.Schemas.Vendormanagement._2012_02.Vendormanagement
+namespace Teamcenter.Schemas.Vendormanagement._2012_02.Vendormanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2012-02/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2012-02/VendorManagement",
     IsNullable = false)]
     public class CreateOrUpdateLineItemsWithTypeInput 
     {
         private LineItemPropertiesWithType[] PropertiesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackageField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackageField;
     
         [System.Xml.Serialization.XmlElementAttribute("properties")]
         public LineItemPropertiesWithType[] Properties
@@ -766,29 +766,29 @@ namespace Garsato.Schemas.Vendormanagement._2012_02.Vendormanagement
         }
     
         [System.Xml.Serialization.XmlElementAttribute("bidPackage")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BidPackage
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BidPackage
         {
             get { return BidPackageField; }
             set { BidPackageField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBidPackage() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBidPackage() {
             return BidPackageField;
         }
     
-        public void setBidPackage(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setBidPackage(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             BidPackageField = val;
         }
     }
 }
-namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
+namespace Teamcenter.Schemas.Vendormanagement._2007_06.Vendormanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Vendormanagement/2007-06/VendorManagement",
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Vendormanagement/2007-06/VendorManagement",
     IsNullable = false)]
     public class CreateOrUpdateVendorPartsInput 
     {
@@ -797,7 +797,7 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
         
         private VendorPartProperties[] PropertiesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject ContainerField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ContainerField;
     
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "relationType")]
         public string RelationType
@@ -833,17 +833,17 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
         }
     
         [System.Xml.Serialization.XmlElementAttribute("container")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Container
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Container
         {
             get { return ContainerField; }
             set { ContainerField = value; }
         }
     
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getContainer() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getContainer() {
             return ContainerField;
         }
     
-        public void setContainer(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setContainer(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             ContainerField = val;
         }
     }
@@ -853,7 +853,7 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Vendormanagement/2007-06/VendorManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Vendormanagement/2007-06/VendorManagement", IsNullable=false)]
     public class CreateOrUpdateVendorsInput
     {
 
@@ -861,7 +861,7 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
 
         private VendorProperties[] PropertiesField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject ContainerField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ContainerField;
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="relationType")]
         public string RelationType
@@ -899,17 +899,17 @@ namespace Garsato.Schemas.Vendormanagement._2007_06.Vendormanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("container")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Container
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Container
         {
             get { return this.ContainerField; }
             set { this.ContainerField = value; }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getContainer() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getContainer() {
             return this.ContainerField;
         }
 
-        public void setContainer(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setContainer(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.ContainerField = val;
         }
     }

@@ -1,20 +1,20 @@
-namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
+namespace Teamcenter.Schemas.Globalmultisite._2007_06.Importexport {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetClosureRulesResponse {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ClosureRuleObjectsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ClosureRuleObjectsField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("closureRuleObjects")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ClosureRuleObjects {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ClosureRuleObjects {
             get {
                 return this.ClosureRuleObjectsField;
             }
@@ -33,13 +33,13 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
          }
          
          public void setClosureRuleObjects(System.Collections.ArrayList val) {
-           this.ClosureRuleObjectsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+           this.ClosureRuleObjectsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
            val.CopyTo(this.ClosureRuleObjectsField);
          }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -48,23 +48,23 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.ServiceDataField = val;
         }
         
     }
 }
-namespace Garsato.Schemas.Internal.Globalmultisite._2008_06.Synchronizer {
+namespace Teamcenter.Schemas.Internal.Globalmultisite._2008_06.Synchronizer {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/GlobalMultiSite/2008-06/Synchronizer", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/GlobalMultiSite/2008-06/Synchronizer", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetExportedObjectsInput {
         
@@ -123,17 +123,17 @@ namespace Garsato.Schemas.Internal.Globalmultisite._2008_06.Synchronizer {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/GlobalMultiSite/2008-06/Synchronizer", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/GlobalMultiSite/2008-06/Synchronizer", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetExportedObjectsResponse {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ExportedObjectsListField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ExportedObjectsListField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("exportedObjectsList")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ExportedObjectsList {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ExportedObjectsList {
             get {
                 return this.ExportedObjectsListField;
             }
@@ -152,13 +152,13 @@ namespace Garsato.Schemas.Internal.Globalmultisite._2008_06.Synchronizer {
          }
          
          public void setExportedObjectsList(System.Collections.ArrayList val) {
-           this.ExportedObjectsListField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+           this.ExportedObjectsListField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
            val.CopyTo(this.ExportedObjectsListField);
          }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -167,23 +167,23 @@ namespace Garsato.Schemas.Internal.Globalmultisite._2008_06.Synchronizer {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.ServiceDataField = val;
         }
 
     }
 }
-namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
+namespace Teamcenter.Schemas.Globalmultisite._2007_06.Importexport {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetFilterRulesInput {
         
@@ -215,17 +215,17 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetFilterRulesResponse {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] FilterRuleObjectsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] FilterRuleObjectsField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("filterRuleObjects")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] FilterRuleObjects {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] FilterRuleObjects {
             get {
                 return this.FilterRuleObjectsField;
             }
@@ -244,13 +244,13 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
          }
          
          public void setFilterRuleObjects(System.Collections.ArrayList val) {
-           this.FilterRuleObjectsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+           this.FilterRuleObjectsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
            val.CopyTo(this.FilterRuleObjectsField);
          }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -259,22 +259,22 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.ServiceDataField = val;
         }
     }
 }
-namespace Garsato.Schemas.Globalmultisite._2011_06.Importexport {
+namespace Teamcenter.Schemas.Globalmultisite._2011_06.Importexport {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2011-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2011-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetHashedUIDInput {
         
@@ -328,13 +328,13 @@ namespace Garsato.Schemas.Globalmultisite._2011_06.Importexport {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2011-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2011-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetHashedUIDResponse {
         
         private string HashedUIDField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="hashedUID")]
@@ -356,8 +356,8 @@ namespace Garsato.Schemas.Globalmultisite._2011_06.Importexport {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -366,23 +366,23 @@ namespace Garsato.Schemas.Globalmultisite._2011_06.Importexport {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.ServiceDataField = val;
         }
 
     }
 }
-namespace Garsato.Schemas.Internal.Globalmultisite._2010_02.Lowlevelownershiptransfer {
+namespace Teamcenter.Schemas.Internal.Globalmultisite._2010_02.Lowlevelownershiptransfer {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/GlobalMultiSite/2010-02/LowlevelOwnershipTransf" +
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/GlobalMultiSite/2010-02/LowlevelOwnershipTransf" +
         "er", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetObjectsForOwnershipTransferInput {
@@ -450,13 +450,13 @@ namespace Garsato.Schemas.Internal.Globalmultisite._2010_02.Lowlevelownershiptra
         }
     }
 }
-namespace Garsato.Schemas.Internal.Globalmultisite._2010_09.Lowlevelownershiptransfer {
+namespace Teamcenter.Schemas.Internal.Globalmultisite._2010_09.Lowlevelownershiptransfer {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/GlobalMultiSite/2010-09/LowlevelOwnershipTransf" +
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/GlobalMultiSite/2010-09/LowlevelOwnershipTransf" +
         "er", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetObjectsForOwnershipTransferInput {
@@ -568,13 +568,13 @@ namespace Garsato.Schemas.Internal.Globalmultisite._2010_09.Lowlevelownershiptra
 
     }
 }
-namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
+namespace Teamcenter.Schemas.Globalmultisite._2007_06.Importexport {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetPLMXMLRuleInputData {
         
@@ -627,7 +627,7 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetPropertySetsInput {
         
@@ -659,17 +659,17 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetPropertySetsResponse {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] PropertySetObjectsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] PropertySetObjectsField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("propertySetObjects")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] PropertySetObjects {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] PropertySetObjects {
             get {
                 return this.PropertySetObjectsField;
             }
@@ -688,13 +688,13 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
          }
          
          public void setPropertySetObjects(System.Collections.ArrayList val) {
-           this.PropertySetObjectsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+           this.PropertySetObjectsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
            val.CopyTo(this.PropertySetObjectsField);
          }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -703,22 +703,22 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.ServiceDataField = val;
         }
     }
 }
-namespace Garsato.Schemas.Globalmultisite._2007_12.Importexport {
+namespace Teamcenter.Schemas.Globalmultisite._2007_12.Importexport {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2007-12/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-12/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetRemoteSitesInput {
         
@@ -743,13 +743,13 @@ namespace Garsato.Schemas.Globalmultisite._2007_12.Importexport {
         }
     }
 }
-namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
+namespace Teamcenter.Schemas.Globalmultisite._2007_06.Importexport {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetTransferModesInput {
         
@@ -781,17 +781,17 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GetTransferModesResponse {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] TransferModeObjectsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] TransferModeObjectsField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("transferModeObjects")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] TransferModeObjects {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] TransferModeObjects {
             get {
                 return this.TransferModeObjectsField;
             }
@@ -810,13 +810,13 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
          }
          
          public void setTransferModeObjects(System.Collections.ArrayList val) {
-           this.TransferModeObjectsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+           this.TransferModeObjectsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
            val.CopyTo(this.TransferModeObjectsField);
          }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -825,22 +825,22 @@ namespace Garsato.Schemas.Globalmultisite._2007_06.Importexport {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.ServiceDataField = val;
         }
     }
 }
-namespace Garsato.Schemas.Internal.Globalmultisite._2007_06.Synchronizer {
+namespace Teamcenter.Schemas.Internal.Globalmultisite._2007_06.Synchronizer {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/GlobalMultiSite/2007-06/Synchronizer", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/GlobalMultiSite/2007-06/Synchronizer", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class GmsSyncStatus {
         
@@ -887,23 +887,23 @@ namespace Garsato.Schemas.Internal.Globalmultisite._2007_06.Synchronizer {
         }
     }
 }
-namespace Garsato.Schemas.Globalmultisite._2008_06.Importexport {
+namespace Teamcenter.Schemas.Globalmultisite._2008_06.Importexport {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/GlobalMultiSite/2008-06/ImportExport", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/GlobalMultiSite/2008-06/ImportExport", IsNullable=false)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public class ImportObjectsFromOfflinePackageInput {
         
         private string FmsTicketField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject OptionSetTagField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject OptionSetTagField;
         
-        private Garsato.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[] OptionNamesAndValuesField;
+        private Teamcenter.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[] OptionNamesAndValuesField;
         
-        private Garsato.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[] SessionOptionAndValuesField;
+        private Teamcenter.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[] SessionOptionAndValuesField;
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="fmsTicket")]
         public string FmsTicket {
@@ -925,7 +925,7 @@ namespace Garsato.Schemas.Globalmultisite._2008_06.Importexport {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("optionSetTag")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject OptionSetTag {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject OptionSetTag {
             get {
                 return this.OptionSetTagField;
             }
@@ -934,17 +934,17 @@ namespace Garsato.Schemas.Globalmultisite._2008_06.Importexport {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getOptionSetTag() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getOptionSetTag() {
             return this.OptionSetTagField;
         }
         
-        public void setOptionSetTag(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setOptionSetTag(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.OptionSetTagField = val;
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("optionNamesAndValues")]
-        public Garsato.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[] OptionNamesAndValues {
+        public Teamcenter.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[] OptionNamesAndValues {
             get {
                 return this.OptionNamesAndValuesField;
             }
@@ -963,13 +963,13 @@ namespace Garsato.Schemas.Globalmultisite._2008_06.Importexport {
          }
          
          public void setOptionNamesAndValues(System.Collections.ArrayList val) {
-           this.OptionNamesAndValuesField = new Garsato.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[val.Count];
+           this.OptionNamesAndValuesField = new Teamcenter.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[val.Count];
            val.CopyTo(this.OptionNamesAndValuesField);
          }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sessionOptionAndValues")]
-        public Garsato.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[] SessionOptionAndValues {
+        public Teamcenter.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[] SessionOptionAndValues {
             get {
                 return this.SessionOptionAndValuesField;
             }
@@ -988,7 +988,7 @@ namespace Garsato.Schemas.Globalmultisite._2008_06.Importexport {
          }
          
          public void setSessionOptionAndValues(System.Collections.ArrayList val) {
-           this.SessionOptionAndValuesField = new Garsato.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[val.Count];
+           this.SessionOptionAndValuesField = new Teamcenter.Schemas.Globalmultisite._2007_06.Importexport.NamesAndValue[val.Count];
            val.CopyTo(this.SessionOptionAndValuesField);
          }
 

@@ -3,10 +3,10 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System;
 using System.ComponentModel;
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
 using System.Collections;
 
-namespace Garsato.Schemas.Workflow._2010_09.Workflow
+namespace Teamcenter.Schemas.Workflow._2010_09.Workflow
 {
 	#pragma warning disable 1591
 
@@ -16,7 +16,7 @@ namespace Garsato.Schemas.Workflow._2010_09.Workflow
 	[DebuggerStepThroughAttribute()]
 	[DesignerCategoryAttribute("code")]
 	[XmlTypeAttribute(AnonymousType=true)]
-	[XmlRootAttribute(Namespace="http://garsato.com/Schemas/Workflow/2010-09/Workflow", IsNullable=false)]
+	[XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Workflow/2010-09/Workflow", IsNullable=false)]
 	public class ApplyTemplateOutput
 	{
 		

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Query._2007_01.Savedquery
+namespace Teamcenter.Schemas.Query._2007_01.Savedquery
 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -6,7 +6,7 @@ namespace Garsato.Schemas.Query._2007_01.Savedquery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Query/2007-01/SavedQuery", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Query/2007-01/SavedQuery", IsNullable=false)]
     public class SaveQueryCriteriasInput
     {
         private SaveQueryCriteriaInfo[] queryCriteriasField;

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Query._2007_06.Savedquery
+namespace Teamcenter.Schemas.Query._2007_06.Savedquery
 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -6,7 +6,7 @@ namespace Garsato.Schemas.Query._2007_06.Savedquery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Query/2007-06/SavedQuery", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Query/2007-06/SavedQuery", IsNullable=false)]
     public class SaveSearchCriteriaInput
     {
         private SaveSearchCriteriaInfo[] searchCriteriaField;

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Query._2014_11.Finder
+namespace Teamcenter.Schemas.Query._2014_11.Finder
 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -6,7 +6,7 @@ namespace Garsato.Schemas.Query._2014_11.Finder
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Query/2014-11/Finder", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Query/2014-11/Finder", IsNullable=false)]
     public class SearchInput2
     {
         private string searchFilterFieldSortTypeField;

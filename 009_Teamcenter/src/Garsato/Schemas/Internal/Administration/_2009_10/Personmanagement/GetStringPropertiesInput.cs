@@ -6,11 +6,11 @@ using System.Diagnostics;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
  
 #pragma warning disable 1591
 
-namespace Garsato.Schemas.Internal.Administration._2009_10.Personmanagement
+namespace Teamcenter.Schemas.Internal.Administration._2009_10.Personmanagement
 {
     ///<summary>
     ///<para>
@@ -20,7 +20,7 @@ namespace Garsato.Schemas.Internal.Administration._2009_10.Personmanagement
     [Serializable()]
     [DebuggerStepThrough()]
     [XmlType(AnonymousType=true)]
-    [XmlRoot(Namespace="http://garsato.com/Schemas/Internal/Administration/2009-10/PersonManagement", IsNullable=false)]
+    [XmlRoot(Namespace="http://teamcenter.com/Schemas/Internal/Administration/2009-10/PersonManagement", IsNullable=false)]
     [GeneratedCode("xsd2csharp", "1.0")]
     [DesignerCategory("code")]
     public class GetStringPropertiesInput

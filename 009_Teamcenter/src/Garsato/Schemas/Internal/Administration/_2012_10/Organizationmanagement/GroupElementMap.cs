@@ -5,11 +5,11 @@ using System.Diagnostics;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
  
 #pragma warning disable 1591
 
-namespace Garsato.Schemas.Internal.Administration._2012_10.Organizationmanagement
+namespace Teamcenter.Schemas.Internal.Administration._2012_10.Organizationmanagement
 {
     ///<summary>
     ///<para>
@@ -19,7 +19,7 @@ namespace Garsato.Schemas.Internal.Administration._2012_10.Organizationmanagemen
     [Serializable()]
     [DebuggerStepThrough()]
     [XmlType(AnonymousType=true)]
-    [XmlRoot(Namespace="http://garsato.com/Schemas/Internal/Administration/2012-10/OrganizationManager" +
+    [XmlRoot(Namespace="http://teamcenter.com/Schemas/Internal/Administration/2012-10/OrganizationManager" +
         "ment", IsNullable=false)]
     [GeneratedCode("xsd2csharp", "1.0")]
     [DesignerCategory("code")]

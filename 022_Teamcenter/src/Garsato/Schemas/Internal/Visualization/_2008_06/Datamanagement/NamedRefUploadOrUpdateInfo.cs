@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Datamanagement
 {
     using System.Xml.Serialization;
 
@@ -7,7 +7,7 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
     public class NamedRefUploadOrUpdateInfo
     {
         
@@ -21,9 +21,9 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
         
         private string fileNameField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject newObjectField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject newObjectField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject existingObjectField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject existingObjectField;
         
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="fileState")]
         public string FileState
@@ -101,32 +101,32 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
         }
         
         [System.Xml.Serialization.XmlElementAttribute("newObject")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject NewObject
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject NewObject
         {
             get { return newObjectField; }
             set { newObjectField = value; }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getNewObject() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getNewObject() {
             return this.newObjectField;
         }
         
-        public void setNewObject(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setNewObject(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.newObjectField = val;
         }
         
         [System.Xml.Serialization.XmlElementAttribute("existingObject")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject ExistingObject
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ExistingObject
         {
             get { return existingObjectField; }
             set { existingObjectField = value; }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getExistingObject() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getExistingObject() {
             return this.existingObjectField;
         }
         
-        public void setExistingObject(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setExistingObject(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.existingObjectField = val;
         }
     }

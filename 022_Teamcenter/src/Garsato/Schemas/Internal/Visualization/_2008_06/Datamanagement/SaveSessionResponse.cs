@@ -5,9 +5,9 @@ using System.Collections;
 using System.Xml.Schema;
 using System.ComponentModel;
 
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Datamanagement
 {
-	using Garsato.Schemas.Soa._2006_03.Base;
+	using Teamcenter.Schemas.Soa._2006_03.Base;
 	
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -15,7 +15,7 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-	[System.Xml.Serialization.XmlRootAttribute("SaveSessionResponse", Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
+	[System.Xml.Serialization.XmlRootAttribute("SaveSessionResponse", Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
 	public class SaveSessionResponse {
 		
 		private SessionToSessionModelMap[] SessionToSessionModelInfoField;
@@ -48,7 +48,7 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
 			val.CopyTo(this.SessionToSessionModelInfoField);
 		}
 		
-		[System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
+		[System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
 		public ServiceData ServiceData {
 			get {
 				return this.ServiceDataField;

@@ -5,9 +5,9 @@ using System.Collections;
 using System.Xml.Schema;
 using System.ComponentModel;
 
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Datamanagement
 {
-	using Garsato.Schemas.Soa._2006_03.Base;
+	using Teamcenter.Schemas.Soa._2006_03.Base;
 	
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -15,7 +15,7 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-	[System.Xml.Serialization.XmlRootAttribute("SessionModelOutput", Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
+	[System.Xml.Serialization.XmlRootAttribute("SessionModelOutput", Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
 	public class SessionModelOutput {
 		
 		private ModelObject SessionModelDatsetField;

@@ -4,14 +4,14 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Datamanagement
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-	[System.Xml.Serialization.XmlRootAttribute("SessionModelOutputMap", Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
+	[System.Xml.Serialization.XmlRootAttribute("SessionModelOutputMap", Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
 	public class SessionModelOutputMap {
 		
 		private string KeyField;

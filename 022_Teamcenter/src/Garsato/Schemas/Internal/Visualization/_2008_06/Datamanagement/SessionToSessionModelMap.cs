@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Datamanagement
 {
 	#pragma warning disable 1591 // Disable missing Xml Comments warning
 
@@ -11,7 +11,7 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2008-06/DataManagement", IsNullable=false)]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	public class SessionToSessionModelMap {
 		

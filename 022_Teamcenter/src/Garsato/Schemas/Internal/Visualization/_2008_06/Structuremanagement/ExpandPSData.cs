@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement {
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Structuremanagement {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Collections;
@@ -9,19 +9,19 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable=false)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ExpandPSData {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject bomLineField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject bomLineField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject objectOfBOMLineField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject objectOfBOMLineField;
         
         private ExpandPSRelatedObjectInfo[] relatedObjectsField;
         
         [System.Xml.Serialization.XmlElementAttribute("bomLine")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BomLine {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BomLine {
             get {
                 return this.bomLineField;
             }
@@ -30,16 +30,16 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement {
             }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBomLine() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBomLine() {
             return this.bomLineField;
         }
 
-        public void setBomLine(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setBomLine(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.bomLineField = val;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("objectOfBOMLine")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject ObjectOfBOMLine {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ObjectOfBOMLine {
             get {
                 return this.objectOfBOMLineField;
             }
@@ -48,11 +48,11 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement {
             }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getObjectOfBOMLine() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getObjectOfBOMLine() {
             return this.objectOfBOMLineField;
         }
 
-        public void setObjectOfBOMLine(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setObjectOfBOMLine(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.objectOfBOMLineField = val;
         }
 

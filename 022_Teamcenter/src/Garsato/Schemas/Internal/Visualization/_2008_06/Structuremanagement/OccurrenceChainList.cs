@@ -1,9 +1,9 @@
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Structuremanagement
 {
     using System.Xml.Serialization;
     using System.Collections;
-    using Garsato.Schemas.Soa._2006_03.Base;
-    using Garsato.Schemas.Soa._2006_03.Exceptions;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+    using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -11,7 +11,7 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable=false)]
     public class OccurrenceChainList
     {
         

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Structuremanagement
 {
     using System;
     using System.Xml.Serialization;
@@ -13,7 +13,7 @@ namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://garsato.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable = false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable = false)]
     public class OccurrenceListResults
     {
         private string clientIdField;

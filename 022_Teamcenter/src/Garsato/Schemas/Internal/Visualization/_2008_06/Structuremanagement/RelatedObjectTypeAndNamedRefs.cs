@@ -5,14 +5,14 @@ using System.Collections;
 using System.Xml.Schema;
 using System.ComponentModel;
 
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Structuremanagement
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-	[System.Xml.Serialization.XmlRootAttribute("RelatedObjectTypeAndNamedRefs", Namespace="http://garsato.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable=false)]
+	[System.Xml.Serialization.XmlRootAttribute("RelatedObjectTypeAndNamedRefs", Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2008-06/StructureManagement", IsNullable=false)]
 	public class RelatedObjectTypeAndNamedRefs {
 		
 		private string RelationTypeNameField;

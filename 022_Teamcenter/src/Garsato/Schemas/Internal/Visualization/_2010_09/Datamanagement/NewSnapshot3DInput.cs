@@ -1,17 +1,17 @@
-namespace Garsato.Schemas.Internal.Visualization._2010_09.Datamanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2010_09.Datamanagement
 {
     using System;
     using System.Xml.Serialization;
     using System.Collections;
-    using Garsato.Schemas.Soa._2006_03.Base;
-    using Garsato.Schemas.Internal.Visualization._2008_06.Datamanagement;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+    using Teamcenter.Schemas.Internal.Visualization._2008_06.Datamanagement;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2010-09/DataManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2010-09/DataManagement", IsNullable=false)]
     public class NewSnapshot3DInput
     {
         

@@ -2,16 +2,16 @@ using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
 
-namespace Garsato.Schemas.Internal.Visualization._2010_09.Datamanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2010_09.Datamanagement
 {
 	#pragma warning disable 1591 // Disable missing Xml Comments warning
 
 	[System.Serializable]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2010-09/DataManagement", IsNullable=false)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2010-09/DataManagement", IsNullable=false)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	public class Snapshot3DInfoInput {

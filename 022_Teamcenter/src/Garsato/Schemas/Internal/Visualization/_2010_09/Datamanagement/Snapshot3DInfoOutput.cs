@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Xml.Schema;
 
-namespace Garsato.Schemas.Internal.Visualization._2010_09.Datamanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2010_09.Datamanagement
 {
 
 	#pragma warning disable 1591 // Disable missing Xml Comments warning
@@ -12,7 +12,7 @@ namespace Garsato.Schemas.Internal.Visualization._2010_09.Datamanagement
 	[System.Serializable]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2010-09/DataManagement", IsNullable=false)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2010-09/DataManagement", IsNullable=false)]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	public class Snapshot3DInfoOutput {

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Visualization._2011_12.Structuremanagement {
+namespace Teamcenter.Schemas.Internal.Visualization._2011_12.Structuremanagement {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Collections;
@@ -9,7 +9,7 @@ namespace Garsato.Schemas.Internal.Visualization._2011_12.Structuremanagement {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2011-12/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2011-12/StructureManagement", IsNullable=false)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ExpandPSFromOccurrenceListInput {

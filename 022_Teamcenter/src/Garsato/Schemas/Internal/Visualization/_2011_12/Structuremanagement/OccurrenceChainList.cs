@@ -1,10 +1,10 @@
-namespace Garsato.Schemas.Internal.Visualization._2011_12.Structuremanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2011_12.Structuremanagement
 {
     using System;
     using System.Xml.Serialization;
     using System.Collections;
-    using Garsato.Schemas.Soa._2006_03.Base;
-    using Garsato.Schemas.Soa._2006_03.Exceptions;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+    using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -12,7 +12,7 @@ namespace Garsato.Schemas.Internal.Visualization._2011_12.Structuremanagement
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Visualization/2011-12/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Visualization/2011-12/StructureManagement", IsNullable=false)]
     public class OccurrenceChainList
     {
         

@@ -1,16 +1,16 @@
-namespace Garsato.Schemas.Internal.Businessmodeler._2010_04.Datamodelmanagement {
+namespace Teamcenter.Schemas.Internal.Businessmodeler._2010_04.Datamodelmanagement {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/BusinessModeler/2010-04/DataModelManageme" +
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/BusinessModeler/2010-04/DataModelManageme" +
         "nt", IsNullable=false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     public class TemplateFilesResponse {
         
         private TemplateFileOutput[] outputsField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
         
         [System.Xml.Serialization.XmlElementAttribute("outputs")]
         public TemplateFileOutput[] Outputs {
@@ -35,8 +35,8 @@ namespace Garsato.Schemas.Internal.Businessmodeler._2010_04.Datamodelmanagement 
             this.outputsField = ((TemplateFileOutput[])(val.ToArray(typeof(TemplateFileOutput))));
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.serviceDataField;
             }
@@ -45,11 +45,11 @@ namespace Garsato.Schemas.Internal.Businessmodeler._2010_04.Datamodelmanagement 
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.serviceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.serviceDataField = val;
         }
     }

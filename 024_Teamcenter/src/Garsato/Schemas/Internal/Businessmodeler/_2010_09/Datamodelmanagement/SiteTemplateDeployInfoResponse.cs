@@ -1,9 +1,9 @@
-namespace Garsato.Schemas.Internal.Businessmodeler._2010_09.Datamodelmanagement {
+namespace Teamcenter.Schemas.Internal.Businessmodeler._2010_09.Datamodelmanagement {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/BusinessModeler/2010-09/DataModelManageme" +
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/BusinessModeler/2010-09/DataModelManageme" +
         "nt", IsNullable=false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     public class SiteTemplateDeployInfoResponse {
@@ -12,9 +12,9 @@ namespace Garsato.Schemas.Internal.Businessmodeler._2010_09.Datamodelmanagement 
         
         private string siteNameField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] templatesDeployInfoField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] templatesDeployInfoField;
         
         [System.Xml.Serialization.XmlAttributeAttribute("siteID")]
         public string SiteID {
@@ -52,8 +52,8 @@ namespace Garsato.Schemas.Internal.Businessmodeler._2010_09.Datamodelmanagement 
             this.siteNameField = val;
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.serviceDataField;
             }
@@ -62,16 +62,16 @@ namespace Garsato.Schemas.Internal.Businessmodeler._2010_09.Datamodelmanagement 
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.serviceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.serviceDataField = val;
         }
         
         [System.Xml.Serialization.XmlElementAttribute("templatesDeployInfo")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] TemplatesDeployInfo {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] TemplatesDeployInfo {
             get {
                 return this.templatesDeployInfoField;
             }
@@ -90,7 +90,7 @@ namespace Garsato.Schemas.Internal.Businessmodeler._2010_09.Datamodelmanagement 
         }
         
         public void setTemplatesDeployInfo(System.Collections.ArrayList val) {
-            this.templatesDeployInfoField = ((Garsato.Schemas.Soa._2006_03.Base.ModelObject[])(val.ToArray(typeof(Garsato.Schemas.Soa._2006_03.Base.ModelObject))));
+            this.templatesDeployInfoField = ((Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[])(val.ToArray(typeof(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject))));
         }
     }
 }

@@ -1,9 +1,9 @@
-namespace Garsato.Schemas.Internal.Businessmodeler._2011_06.Datamodelmanagement {
+namespace Teamcenter.Schemas.Internal.Businessmodeler._2011_06.Datamodelmanagement {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/BusinessModeler/2011-06/DataModelManageme" +
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/BusinessModeler/2011-06/DataModelManageme" +
         "nt", IsNullable=false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     public class ServerCacheResponse {

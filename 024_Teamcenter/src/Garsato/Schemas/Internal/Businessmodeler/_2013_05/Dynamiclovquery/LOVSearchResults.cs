@@ -1,9 +1,9 @@
-namespace Garsato.Schemas.Internal.Businessmodeler._2013_05.Dynamiclovquery {
+namespace Teamcenter.Schemas.Internal.Businessmodeler._2013_05.Dynamiclovquery {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/BusinessModeler/2013-05/DynamicLOVQuery", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/BusinessModeler/2013-05/DynamicLOVQuery", IsNullable=false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     public class LOVSearchResults {
         
@@ -11,7 +11,7 @@ namespace Garsato.Schemas.Internal.Businessmodeler._2013_05.Dynamiclovquery {
         
         private string[] unprocessedUIDsField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
         
         [System.Xml.Serialization.XmlElementAttribute("lovValues")]
         public LOVData[] LovValues {
@@ -59,8 +59,8 @@ namespace Garsato.Schemas.Internal.Businessmodeler._2013_05.Dynamiclovquery {
             this.unprocessedUIDsField = ((string[])(val.ToArray(typeof(string))));
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.serviceDataField;
             }
@@ -69,11 +69,11 @@ namespace Garsato.Schemas.Internal.Businessmodeler._2013_05.Dynamiclovquery {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.serviceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.serviceDataField = val;
         }
     }

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
+namespace Teamcenter.Schemas.Internal.Translation._2007_06.Translationmanagement {
     using System.Xml.Serialization;
     
     
@@ -8,7 +8,7 @@ namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("UpdateTranslationRequestInput", Namespace="http://garsato.com/Schemas/Internal/Translation/2007-06/TranslationManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("UpdateTranslationRequestInput", Namespace="http://teamcenter.com/Schemas/Internal/Translation/2007-06/TranslationManagement", IsNullable=false)]
     public class UpdateTranslationRequestInput {
         
         private UpdateTranslationRequestArgs[] inputsField;

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
+namespace Teamcenter.Schemas.Internal.Translation._2007_06.Translationmanagement {
     using System.Xml.Serialization;
     
     
@@ -8,12 +8,12 @@ namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("UpdateTranslationRequestOutput", Namespace="http://garsato.com/Schemas/Internal/Translation/2007-06/TranslationManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("UpdateTranslationRequestOutput", Namespace="http://teamcenter.com/Schemas/Internal/Translation/2007-06/TranslationManagement", IsNullable=false)]
     public class UpdateTranslationRequestOutput {
         
         private bool wasRequestUpdatedField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject requestUpdatedField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject requestUpdatedField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("wasRequestUpdated")]
@@ -36,7 +36,7 @@ namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("requestUpdated")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject RequestUpdated {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject RequestUpdated {
             get {
                 return this.requestUpdatedField;
             }
@@ -45,11 +45,11 @@ namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
             }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getRequestUpdated() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getRequestUpdated() {
             return this.requestUpdatedField;
         }
 
-        public void setRequestUpdated(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setRequestUpdated(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.requestUpdatedField = val;
         }
     }

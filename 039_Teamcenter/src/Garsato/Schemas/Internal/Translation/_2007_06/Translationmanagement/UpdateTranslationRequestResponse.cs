@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
+namespace Teamcenter.Schemas.Internal.Translation._2007_06.Translationmanagement {
     using System.Xml.Serialization;
     
     
@@ -8,12 +8,12 @@ namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
-    [System.Xml.Serialization.XmlRootAttribute("UpdateTranslationRequestResponse", Namespace="http://garsato.com/Schemas/Internal/Translation/2007-06/TranslationManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("UpdateTranslationRequestResponse", Namespace="http://teamcenter.com/Schemas/Internal/Translation/2007-06/TranslationManagement", IsNullable=false)]
     public class UpdateTranslationRequestResponse {
         
         private UpdateTranslationRequestOutput[] outputObjectsField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("outputObjects")]
@@ -37,8 +37,8 @@ namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.serviceDataField;
             }
@@ -47,11 +47,11 @@ namespace Garsato.Schemas.Internal.Translation._2007_06.Translationmanagement {
             }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.serviceDataField;
         }
 
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.serviceDataField = val;
         }
     }
