@@ -1,0 +1,12 @@
+namespace Teamcenter.Soa
+{
+    /// <summary>Names shared by the connection and the service stubs.</summary>
+    public class SoaConstants
+    {
+        /// <summary>The binding of the REST stubs: XML over HTTP POST.</summary>
+        public const string REST = "REST";
+    }
+}
+
+namespace Teamcenter.Soa.Common.Util { }
+namespace Teamcenter.Kernel { }
