@@ -96,6 +96,37 @@ namespace Fnd0.Services.Strong.Configfiltercriteria._2013_05.VariantManagement
         public VariantCondition[] VariantConditions = new VariantCondition[0];
     }
 
+    /// <summary>
+    /// A variant expression: an operator code with its sub expressions, or an option value or a formula.
+    /// </summary>
+    public class ConfigExpression
+    {
+        public int OpCode;
+        public ConfigExpression[] SubExpressions = new ConfigExpression[0];
+        public ConfigOption Value = null;
+        public ConfigFormula Formula = null;
+        public ConfigExpression[] Tnf = new ConfigExpression[0];
+    }
+
+    /// <summary>
+    /// An option value: its code and description and the option family it belongs to.
+    /// </summary>
+    public class ConfigOption
+    {
+        public string ValueCode = "";
+        public string Description = "";
+        public ModelObject Family = null;
+    }
+
+    /// <summary>
+    /// A variant formula of a product.
+    /// </summary>
+    public class ConfigFormula
+    {
+        public string ProductNameSpace = "";
+        public string ProductName = "";
+        public string Formula = "";
+    }
     #endregion
 
     #region Service Output

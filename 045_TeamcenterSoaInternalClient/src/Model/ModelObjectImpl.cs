@@ -35,3 +35,6 @@ namespace Teamcenter.Soa.Internal.Client.Model
         }
     }
 }
+
+namespace Teamcenter.Soa.Internal.Client.Model.Strong { }
+namespace Teamcenter.Soa.Internal.Client.Model.PropertyDecorators { }

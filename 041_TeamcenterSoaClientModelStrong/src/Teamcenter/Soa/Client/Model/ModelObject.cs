@@ -12,3 +12,5 @@ namespace Teamcenter.Soa.Client.Model
         string GetPropertyDisplayableValue(string name);
     }
 }
+
+namespace Teamcenter.Soa.Client.Model.PropertyDecorators { }

@@ -1,0 +1,15 @@
+using System;
+using Teamcenter.Soa.Client.Model;
+
+namespace Teamcenter.Soa.Client.Model.Strong
+{
+    ///<summary>
+    /// The 'ItemRevision' type represents 'ItemRevision'.
+    ///</summary>
+    public class ItemRevision : WorkspaceObject
+    {
+        public ItemRevision(SoaType type, String uid) : base(type, uid)
+        {
+        }
+    }
+}
