@@ -11,5 +11,13 @@ namespace Teamcenter.Soa.Client.Model.Strong
         public GroupMember(SoaType type, String uid) : base(type, uid)
         {
         }
+
+        public User User
+        {
+            get
+            {
+                return (User)this.GetProperty("user").ModelObjectValue;
+            }
+        }
     }
 }

@@ -11,5 +11,21 @@ namespace Teamcenter.Soa.Client.Model.Strong
         public Item(SoaType type, String uid) : base(type, uid)
         {
         }
+
+        public ModelObject[] IMAN_master_form
+        {
+            get
+            {
+                return this.GetProperty("IMAN_master_form").ModelObjectArrayValue;
+            }
+        }
+
+        public String Item_id
+        {
+            get
+            {
+                return this.GetProperty("item_id").StringValue;
+            }
+        }
     }
 }

@@ -11,5 +11,21 @@ namespace Teamcenter.Soa.Client.Model.Strong
         public ItemRevision(SoaType type, String uid) : base(type, uid)
         {
         }
+
+        public Item Items_tag
+        {
+            get
+            {
+                return (Item)this.GetProperty("items_tag").ModelObjectValue;
+            }
+        }
+
+        public User Owning_user
+        {
+            get
+            {
+                return (User)this.GetProperty("owning_user").ModelObjectValue;
+            }
+        }
     }
 }

@@ -11,5 +11,13 @@ namespace Teamcenter.Soa.Client.Model.Strong
         public Schedule(SoaType type, String uid) : base(type, uid)
         {
         }
+
+        public ScheduleTask Fnd0SummaryTask
+        {
+            get
+            {
+                return (ScheduleTask)this.GetProperty("fnd0SummaryTask").ModelObjectValue;
+            }
+        }
     }
 }

@@ -11,5 +11,21 @@ namespace Teamcenter.Soa.Client.Model.Strong
         public ScheduleTask(SoaType type, String uid) : base(type, uid)
         {
         }
+
+        public ModelObject[] Child_task_taglist
+        {
+            get
+            {
+                return this.GetProperty("child_task_taglist").ModelObjectArrayValue;
+            }
+        }
+
+        public int Task_type
+        {
+            get
+            {
+                return this.GetProperty("task_type").IntValue;
+            }
+        }
     }
 }

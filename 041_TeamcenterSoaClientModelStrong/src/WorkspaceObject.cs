@@ -11,5 +11,13 @@ namespace Teamcenter.Soa.Client.Model.Strong
         public WorkspaceObject(SoaType type, String uid) : base(type, uid)
         {
         }
+
+        public String Object_name
+        {
+            get
+            {
+                return this.GetProperty("object_name").StringValue;
+            }
+        }
     }
 }

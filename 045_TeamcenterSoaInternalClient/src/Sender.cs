@@ -21,6 +21,7 @@ namespace Teamcenter.Soa.Internal.Client
         private readonly CookieContainer cookies = new CookieContainer();
         private readonly Stack<int> requestIds = new Stack<int>();
         private int lastRequestId;
+        internal readonly List<Teamcenter.Soa.Client.RequestListener> requestListeners = new List<Teamcenter.Soa.Client.RequestListener>();
 
         public Sender(string host)
         {
@@ -48,7 +49,10 @@ namespace Teamcenter.Soa.Internal.Client
             http.Method = "POST";
             http.ContentType = "text/xml; charset=utf-8";
             http.CookieContainer = cookies;
-            lock (requestIds) if (requestIds.Count > 0) http.Headers["X-Request-Id"] = requestIds.Peek().ToString();
+            Teamcenter.Soa.Client.ServiceInfo info;
+            lock (requestIds) info = new Teamcenter.Soa.Client.ServiceInfo(requestIds.Count > 0 ? requestIds.Peek() : 0, port, operation);
+            http.Headers["X-Request-Id"] = info.Id.ToString();
+            foreach (Teamcenter.Soa.Client.RequestListener listener in requestListeners) listener.ServiceRequest(info);
             using (Stream body = http.GetRequestStream())
             using (XmlWriter writer = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
                 SerializerFor(request.GetType()).Serialize(writer, request);
@@ -58,6 +62,7 @@ namespace Teamcenter.Soa.Internal.Client
             {
                 using (HttpWebResponse response = (HttpWebResponse)http.GetResponse())
                     reply = ReadBody(response);
+                foreach (Teamcenter.Soa.Client.RequestListener listener in requestListeners) listener.ServiceResponse(info);
             }
             catch (WebException e)
             {

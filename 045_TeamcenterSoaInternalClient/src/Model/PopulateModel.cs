@@ -14,6 +14,18 @@ namespace Teamcenter.Soa.Internal.Client.Model
     {
         private readonly object modelLock = new object();
         private Dictionary<string, ModelObjectImpl> store = new Dictionary<string, ModelObjectImpl>();
+        private readonly List<PartialErrorListener> partialErrorListeners = new List<PartialErrorListener>();
+        private readonly List<ModelEventListener> modelEventListeners = new List<ModelEventListener>();
+
+        public void AddPartialErrorListener(PartialErrorListener listener)
+        {
+            lock (modelLock) partialErrorListeners.Add(listener);
+        }
+
+        public void AddModelEventListener(ModelEventListener listener)
+        {
+            lock (modelLock) modelEventListeners.Add(listener);
+        }
 
         /// <summary>Held by the stub while it loads a reply; taken again by the same thread without blocking.</summary>
         public void LockModel()
@@ -74,6 +86,13 @@ namespace Teamcenter.Soa.Internal.Client.Model
                     List<string> messages = new List<string>();
                     foreach (Wire.ErrorValue value in wireError.getErrorValues()) messages.Add(value.Message);
                     data.partialErrors.Add(new ErrorStack(messages.ToArray()));
+                }
+                if (data.partialErrors.Count > 0)
+                    foreach (PartialErrorListener listener in partialErrorListeners) listener.HandlePartialError(data.partialErrors.ToArray());
+                foreach (ModelEventListener listener in modelEventListeners)
+                {
+                    if (data.updated.Count > 0) listener.LocalObjectChange(data.updated.ToArray());
+                    if (data.deleted.Count > 0) listener.LocalObjectDelete(data.deleted.ToArray());
                 }
             }
             return data;

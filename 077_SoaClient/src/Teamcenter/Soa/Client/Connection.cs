@@ -27,15 +27,16 @@ namespace Teamcenter.Soa.Client
 
         public string Binding { get; private set; }
 
+        /// <summary>The listener is told before and after each service request of this connection.</summary>
+        public void AddRequestListener(RequestListener listener)
+        {
+            Sender.requestListeners.Add(listener);
+        }
+
         public string GetOption(string name)
         {
             string value;
             return options.TryGetValue(name, out value) ? value : "";
-        }
-
-        public void SetOption(string name, string value)
-        {
-            options[name] = value;
         }
     }
 }

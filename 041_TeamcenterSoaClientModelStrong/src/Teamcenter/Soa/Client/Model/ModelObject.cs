@@ -14,3 +14,4 @@ namespace Teamcenter.Soa.Client.Model
 }
 
 namespace Teamcenter.Soa.Client.Model.PropertyDecorators { }
+namespace Teamcenter.Soa.Client.Model.Strong.Classification { }
