@@ -62,7 +62,7 @@ namespace PlmServer
                 {
                     string user = S(c.Req, "username", "user"), pw = S(c.Req, "password");
                     string p;
-                    if (user == null || !Passwords.TryGetValue(user, out p) || p != pw) throw new Fault("Invalid user ID or password.");
+                    if (user == null || !Passwords.TryGetValue(user, out p) || p != pw) throw new Fault("Invalid user ID or password.", "InvalidCredentialsException");
                     Obj u = Objects.Values.First(o => o.Type == "User" && o.Get("user_id") == user);
                     string group = S(c.Req, "group"), role = S(c.Req, "role");
                     Obj m = Objects.Values.FirstOrDefault(o => o.Type == "GroupMember" && o.Get("user") == u.Uid
@@ -283,7 +283,17 @@ namespace PlmServer
             foreach (string u in Ss(c.Req, "objects", "objs"))
             {
                 if (!Objects.ContainsKey(u)) { c.Error(u, null, "The object " + u + " does not exist."); continue; }
-                foreach (KeyValuePair<string, List<string>> a in attrs) Objects[u].P[a.Key] = a.Value;
+                Dictionary<string, string> compound = CompoundOf(Objects[u]);
+                foreach (KeyValuePair<string, List<string>> a in attrs)
+                {
+                    if (!compound.ContainsKey(a.Key)) { Objects[u].P[a.Key] = a.Value; continue; }
+                    string path = compound[a.Key];
+                    foreach (string t in Path(Objects[u], path.Substring(0, path.LastIndexOf('.'))).Where(Objects.ContainsKey))
+                    {
+                        Objects[t].P[path.Substring(path.LastIndexOf('.') + 1)] = a.Value;
+                        c.Updated.Add(Objects[t]);
+                    }
+                }
                 c.Updated.Add(Objects[u]);
             }
         }
@@ -358,9 +368,10 @@ namespace PlmServer
                 Obj t = O(u, "task");
                 if (t == null || t.Type != "ScheduleTask") { c.Error(S(u, "task"), null, "The schedule task does not exist."); continue; }
                 if (!string.IsNullOrEmpty(S(u, "newStatus"))) t.Set("fnd0status", S(u, "newStatus"));
-                if (!string.IsNullOrEmpty(S(u, "newAS"))) t.Set("actual_start_date", S(u, "newAS"));
-                if (!string.IsNullOrEmpty(S(u, "newAF"))) t.Set("actual_finish_date", S(u, "newAF"));
-                if (!string.IsNullOrEmpty(S(u, "newPC")) && S(u, "newPC") != "-1") t.Set("complete_percent", S(u, "newPC"));
+                if (True(S(u, "updateAS"))) t.Set("actual_start_date", Date(DateTime.Parse(S(u, "newAS"), CultureInfo.InvariantCulture)));
+                if (True(S(u, "updateAF"))) t.Set("actual_finish_date", Date(DateTime.Parse(S(u, "newAF"), CultureInfo.InvariantCulture)));
+                double pc;
+                if (double.TryParse(S(u, "newPC"), NumberStyles.Float, CultureInfo.InvariantCulture, out pc) && pc >= 0) t.Set("complete_percent", S(u, "newPC"));
                 c.Updated.Add(t);
             }
         }

@@ -32,7 +32,11 @@ namespace PlmServer
     }
 
     /// <summary>A fault the handlers raise: answered as a ServiceException.</summary>
-    public class Fault : Exception { public Fault(string m) : base(m) { } }
+    public class Fault : Exception
+    {
+        public string Kind;
+        public Fault(string m, string kind = "ServiceException") : base(m) { Kind = kind; }
+    }
 
     public class Sess { public string User, Group, Role; public Dictionary<string, string> State = new Dictionary<string, string>(); }
 
@@ -45,6 +49,7 @@ namespace PlmServer
         public static Dictionary<string, string> Parents = new Dictionary<string, string>();
         public static HashSet<string> ClientClasses = new HashSet<string>();
         public static Dictionary<string, string[]> Prefs = new Dictionary<string, string[]>();
+        public static Dictionary<string, Dictionary<string, string>> Compound = new Dictionary<string, Dictionary<string, string>>();
         public static Dictionary<string, QueryDef> Queries = new Dictionary<string, QueryDef>();
         public static Dictionary<string, Sess> Sessions = new Dictionary<string, Sess>();
         static Dictionary<string, Type> roots = new Dictionary<string, Type>();
@@ -75,6 +80,7 @@ namespace PlmServer
             foreach (JProperty p in d["parents"]) Parents[p.Name] = (string)p.Value;
             foreach (JToken t in d["clientClasses"]) ClientClasses.Add((string)t);
             foreach (JProperty p in d["preferences"]) Prefs[p.Name] = p.Value.Select(x => (string)x).ToArray();
+            foreach (JProperty p in d["compound"]) Compound[p.Name] = ((JObject)p.Value).Properties().ToDictionary(x => x.Name, x => (string)x.Value);
             foreach (JObject q in d["queries"])
                 Queries[(string)q["name"]] = new QueryDef { Name = (string)q["name"], Types = q["types"].Select(x => (string)x).ToArray(),
                     Entries = ((JObject)q["entries"]).Properties().ToDictionary(x => x.Name, x => (string)x.Value) };
@@ -136,10 +142,19 @@ namespace PlmServer
             return at.SelectMany(x => parts.Last() == "object_string" ? new List<string> { Display(x) } : x.All(parts.Last())).ToList();
         }
 
-        /// <summary>A wire model object with all the object's properties and their display values.</summary>
+        /// <summary>The compound properties of the object's type: name to path (e.g. IMAN_master_form.rt4remark).</summary>
+        public static Dictionary<string, string> CompoundOf(Obj o)
+        {
+            return Compound.Where(c => IsA(o.Type, c.Key)).SelectMany(c => c.Value).ToDictionary(c => c.Key, c => c.Value);
+        }
+
+        /// <summary>A wire model object with all the object's properties (compound ones read through their path) and
+        /// their display values.</summary>
         public static Wire.ModelObject ToWire(Obj o)
         {
-            List<Wire.Property> props = o.P.Select(p => new Wire.Property { Name = p.Key, IsNull = p.Value.Count == 0, Values = p.Value.ToArray(),
+            Dictionary<string, List<string>> all = new Dictionary<string, List<string>>(o.P);
+            foreach (KeyValuePair<string, string> c in CompoundOf(o)) all[c.Key] = Path(o, c.Value);
+            List<Wire.Property> props = all.Select(p => new Wire.Property { Name = p.Key, IsNull = p.Value.Count == 0, Values = p.Value.ToArray(),
                 UiValues = p.Value.Select(v => Objects.ContainsKey(v) ? Display(Objects[v]) : v).ToArray() }).ToList();
             props.Add(new Wire.Property { Name = "object_string", Values = new[] { Display(o) }, UiValues = new[] { Display(o) } });
             string cls = o.Type;
@@ -174,7 +189,10 @@ namespace PlmServer
             }
             catch (Fault f)
             {
-                reply = new ServiceException { ErrorValues = new[] { new Wire.ErrorValue { Code = 214000, Level = 3, Message = f.Message } } };
+                Type ft = roots.Values.FirstOrDefault(t => t.Name == f.Kind && typeof(ServiceException).IsAssignableFrom(t)) ?? typeof(ServiceException);
+                ServiceException se = (ServiceException)Activator.CreateInstance(ft);
+                se.ErrorValues = new[] { new Wire.ErrorValue { Code = 214000, Level = 3, Message = f.Message } };
+                reply = se;
             }
             XmlAttributeOverrides ov = new XmlAttributeOverrides();
             if (reply is Exception)
