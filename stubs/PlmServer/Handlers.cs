@@ -82,8 +82,8 @@ namespace PlmServer
                     c.Response = "ServiceData";
                     return null;
                 } },
-            { "getPreferences2", c => N("preferences", Ks(c.Req, "preferenceNames", "names", "input").SelectMany(k => Ss(k, "names").Count > 0 ? Ss(k, "names") : new List<string> { k.Value })
-                    .Where(Prefs.ContainsKey).Select(n => N("definition", N("name", n), "name", n, "values", Prefs[n])).ToList()) },
+            { "getPreferences2", c => { c.Response = "MultiPreferenceResponse2"; return N("preferences", Ks(c.Req, "preferenceNames", "names", "input").SelectMany(k => Ss(k, "names").Count > 0 ? Ss(k, "names") : new List<string> { k.Value })
+                    .Where(Prefs.ContainsKey).Select(n => N("definition", N("name", n), "name", n, "values", Prefs[n])).ToList()); } },
 
             // DataManagement
             { "getProperties", c => { LoadAll(c); c.Response = "ServiceData"; return null; } },
@@ -116,15 +116,15 @@ namespace PlmServer
                         return N("clientId", S(p, "clientId"), "item", item, "itemRev", rev);
                     }).ToList());
                 } },
-            { "createObjects", c => N("output", Ks(c.Req, "input", "createIn", "createInputs").Select(i => N("clientId", S(i, "clientId"), "objects", new List<object> { Create(K(i, "data", "createData"), c) })).ToList()) },
-            { "createDatasets2", c => N("output", Ks(c.Req, "input", "props", "datasetProperties").Select(i =>
+            { "createObjects", c => { c.Response = "CreateResponse"; return N("output", Ks(c.Req, "input", "createIn", "createInputs").Select(i => N("clientId", S(i, "clientId"), "objects", new List<object> { Create(K(i, "data", "createData"), c) })).ToList()); } },
+            { "createDatasets2", c => { c.Response = "CreateDatasets2Response|CreateDatasetsResponse"; return N("output", Ks(c.Req, "input", "props", "datasetProperties").Select(i =>
                 {
                     Obj d = New(S(i, "type") ?? "Dataset", c);
                     d.Set("object_name", S(i, "name")); d.Set("object_desc", S(i, "description"));
                     Obj owner = O(i, "container");
                     if (owner != null) Relate(owner, S(i, "relationType") ?? "IMAN_reference", d, c);
                     return N("clientId", S(i, "clientId"), "dataset", d);
-                }).ToList()) },
+                }).ToList()); } },
             { "createOrUpdateForms", c => N("outputs", Ks(c.Req, "info", "inputs", "formInfos").Select(i =>
                 {
                     Obj f = O(i, "formObject");
@@ -231,6 +231,7 @@ namespace PlmServer
                         t.Add("process_stage_list", job.Uid);
                         c.Updated.Add(t);
                     }
+                    c.Response = "InstanceInfo";
                     return N("instanceKey", job.Uid);
                 } },
 

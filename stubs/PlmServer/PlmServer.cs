@@ -218,13 +218,15 @@ namespace PlmServer
         static Type ResponseType(string ns, string op, string name)
         {
             if (name == "ServiceData") return typeof(Wire.ServiceData);
-            string n = name ?? char.ToUpperInvariant(op[0]) + op.Substring(1) + "Response";
+            string[] names = (name ?? char.ToUpperInvariant(op[0]) + op.Substring(1) + "Response").Split('|');
             Type t;
-            if (roots.TryGetValue(n + " " + ns, out t)) return t;
+            foreach (string n in names)
+                if (roots.TryGetValue(n + " " + ns, out t)) return t;
             string area = Regex.Replace(ns, "/[0-9]{4}-[0-9]{2}/", "/*/");
-            foreach (KeyValuePair<string, Type> r in roots.OrderByDescending(x => x.Key))
-                if (r.Key.StartsWith(n + " ") && Regex.Replace(r.Key.Substring(n.Length + 1), "/[0-9]{4}-[0-9]{2}/", "/*/") == area)
-                    return r.Value;
+            foreach (string n in names)
+                foreach (KeyValuePair<string, Type> r in roots.OrderByDescending(x => x.Key))
+                    if (r.Key.StartsWith(n + " ") && Regex.Replace(r.Key.Substring(n.Length + 1), "/[0-9]{4}-[0-9]{2}/", "/*/") == area)
+                        return r.Value;
             return typeof(Wire.ServiceData);
         }
 
@@ -303,7 +305,8 @@ namespace PlmServer
                 Updated = Updated.Distinct().Except(Created).Select(o => o.Uid).ToArray(),
                 Deleted = Deleted.ToArray(),
                 PartialErrors = Errors.ToArray(),
-                DataObjects = Data.Where(o => !Deleted.Contains(o.Uid)).Select(Server.ToWire).ToArray(),
+                DataObjects = Data.Concat(Data.SelectMany(o => o.P.Values.SelectMany(v => v)).Where(Server.Objects.ContainsKey).Select(u => Server.Objects[u]))
+                    .Distinct().Where(o => !Deleted.Contains(o.Uid)).Select(Server.ToWire).ToArray(),
             };
         }
     }
