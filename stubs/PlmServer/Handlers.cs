@@ -72,7 +72,7 @@ namespace PlmServer
                     c.SessionId = Guid.NewGuid().ToString("N");
                     Sessions[c.SessionId] = c.S;
                     c.AddPlain(u); c.AddPlain(Objects[c.S.Group]); c.AddPlain(Objects[c.S.Role]);
-                    return N("serverInfo", N("hostName", "127.0.0.1", "version", "stand-in"));
+                    return N("user", u, "groupMember", m, "serverInfo", N("hostName", "127.0.0.1", "version", "stand-in"));
                 } },
             { "logout", c => { Sessions.Remove(Sessions.First(s => s.Value == c.S).Key); c.Response = "ServiceData"; return null; } },
             { "getTCSessionInfo", c => N("user", Objects[c.S.User], "group", Objects[c.S.Group], "role", Objects[c.S.Role], "serverVersion", "stand-in") },
@@ -254,7 +254,7 @@ namespace PlmServer
                 } },
             { "search", c =>
                 {
-                    foreach (XElement s in Ks(c.Req, "searchClassAttributes", "classAttrs", "input"))
+                    foreach (XElement s in Ks(c.Req, "searchCriteria", "searchClassAttributes", "input"))
                     {
                         List<string> ids = Ss(s, "classIds");
                         foreach (Obj o in Objects.Values.Where(o => o.Type == "icm0" && (ids.Count == 0 || ids.Contains(o.Get("cid")))).ToList())
