@@ -53,6 +53,7 @@ namespace PlmServer
         public static Dictionary<string, QueryDef> Queries = new Dictionary<string, QueryDef>();
         public static Dictionary<string, Sess> Sessions = new Dictionary<string, Sess>();
         static Dictionary<string, Type> roots = new Dictionary<string, Type>();
+        static Dictionary<Type, XmlSerializer> serializers = new Dictionary<Type, XmlSerializer>();
         static int next = 1;
 
         public static void Main(string[] args)
@@ -194,12 +195,17 @@ namespace PlmServer
                 se.ErrorValues = new[] { new Wire.ErrorValue { Code = 214000, Level = 3, Message = f.Message } };
                 reply = se;
             }
-            XmlAttributeOverrides ov = new XmlAttributeOverrides();
-            if (reply is Exception)
-                foreach (PropertyInfo p in typeof(Exception).GetProperties())
-                    ov.Add(typeof(Exception), p.Name, new XmlAttributes { XmlIgnore = true });
+            XmlSerializer xs;
+            if (!serializers.TryGetValue(reply.GetType(), out xs))
+            {
+                XmlAttributeOverrides ov = new XmlAttributeOverrides();
+                if (reply is Exception)
+                    foreach (PropertyInfo p in typeof(Exception).GetProperties())
+                        ov.Add(typeof(Exception), p.Name, new XmlAttributes { XmlIgnore = true });
+                serializers[reply.GetType()] = xs = new XmlSerializer(reply.GetType(), ov);
+            }
             MemoryStream ms = new MemoryStream();
-            new XmlSerializer(reply.GetType(), ov).Serialize(new StreamWriter(ms, new UTF8Encoding(false)), reply);
+            xs.Serialize(new StreamWriter(ms, new UTF8Encoding(false)), reply);
             hc.Response.ContentType = "text/xml; charset=utf-8";
             Reply(hc, 200, Encoding.UTF8.GetString(ms.ToArray()));
         }
