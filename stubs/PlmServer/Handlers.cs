@@ -247,7 +247,14 @@ namespace PlmServer
             { "deleteClassificationObjects", c =>
                 {
                     foreach (string u in Ss(c.Req, "clsObjTags"))
-                        if (Objects.ContainsKey(u) && Objects[u].Type == "icm0") { Objects.Remove(u); c.Deleted.Add(u); }
+                        if (Objects.ContainsKey(u) && Objects[u].Type == "icm0")
+                        {
+                            Obj wso = Objects[Objects[u].Get("classified_object")];
+                            wso.All("IMAN_classification").Remove(u);
+                            c.Updated.Add(wso);
+                            Objects.Remove(u);
+                            c.Deleted.Add(u);
+                        }
                         else c.Error(u, null, "The classification object does not exist.");
                     c.Response = "ServiceData";
                     return null;
