@@ -110,8 +110,6 @@ namespace PlmServer
                         mf.Set("object_name", id); rf.Set("object_name", id + "/" + rev.Get("item_revision_id"));
                         item.Set("IMAN_master_form", mf.Uid); rev.Set("IMAN_master_form_rev", rf.Uid);
                         item.Set("revision_list", rev.Uid);
-                        foreach (KeyValuePair<string, List<string>> a in Ks(p, "extendedAttributes").SelectMany(x => Map(x, "attributes")))
-                            (S(Ks(p, "extendedAttributes").First(), "objectType") == type + "Revision" ? rev : item).P[a.Key] = a.Value;
                         if (folder != null) Relate(folder, string.IsNullOrEmpty(rel) ? "contents" : rel, item, c);
                         return N("clientId", S(p, "clientId"), "item", item, "itemRev", rev);
                     }).ToList());
@@ -154,9 +152,10 @@ namespace PlmServer
                     if (old == null || !IsA(old.Type, "ItemRevision")) { c.Error(S(i, "targetObject"), S(i, "clientId"), "The object to revise is no item revision."); return null; }
                     Obj item = Objects[old.Get("items_tag")], rev = New(old.Type, c);
                     foreach (KeyValuePair<string, List<string>> p in old.P.Where(p => p.Key != "creation_date" && p.Key != "release_status_list")) rev.P[p.Key] = p.Value.ToList();
+                    // the next revision id: A01 gives A02, A gives B
                     string r = old.Get("item_revision_id") ?? "A";
-                    rev.Set("item_revision_id", Regex.Replace(r, "[0-9]+$", m => (int.Parse(m.Value) + 1).ToString("D" + m.Value.Length)) is string n && n != r ? n : r + "1");
-                    if (!string.IsNullOrEmpty(S(K(i, "reviseInputs", "reviseInput"), "newRevId"))) rev.Set("item_revision_id", S(K(i, "reviseInputs", "reviseInput"), "newRevId"));
+                    Match m = Regex.Match(r, "[0-9]+$");
+                    rev.Set("item_revision_id", m.Success ? r.Substring(0, m.Index) + (int.Parse(m.Value) + 1).ToString("D" + m.Length) : r.Length == 1 && r[0] < 'Z' ? ((char)(r[0] + 1)).ToString() : r + "1");
                     item.Add("revision_list", rev.Uid);
                     c.Updated.Add(item);
                     return N("clientId", S(i, "clientId"), "objects", new List<object> { rev }, "newItemRev", rev);
@@ -326,6 +325,7 @@ namespace PlmServer
             pr.Set("is_active", True(S(p, "active")) ? "true" : "false");
             pr.Set("is_visible", True(S(p, "visible")) ? "true" : "false");
             pr.Set("use_program_security", True(S(p, "useProgramContext")) ? "true" : "false");
+            foreach (string k in new[] { "project_administrators", "project_team_members", "project_team" }) pr.P.Remove(k);
             foreach (XElement m in Ks(p, "teamMembers"))
             {
                 string u = S(m, "teamMember"), t = S(m, "teamMemberType");
