@@ -59,7 +59,10 @@ namespace PlmServer
         public static void Main(string[] args)
         {
             Load(args[1]);
-            foreach (Type t in typeof(Wire.ModelObject).Assembly.GetTypes())
+            Type[] types;
+            try { types = typeof(Wire.ModelObject).Assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+            foreach (Type t in types)
                 foreach (XmlRootAttribute r in t.GetCustomAttributes(typeof(XmlRootAttribute), false))
                     roots[(r.ElementName == "" ? t.Name : r.ElementName) + " " + r.Namespace] = t;
             HttpListener listener = new HttpListener();
