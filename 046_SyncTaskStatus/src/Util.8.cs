@@ -179,7 +179,7 @@ namespace SyncTaskStatus
             // reported as Code 0 rather than thrown.
             HSProjectData returnProj = new HSProjectData();
 
-            string URL = "http://" + "203.0.113.10:8081" + "/seeyon/rest/attachment/file/" + ctp_file_ID +
+            string URL = "http://" + ConfigInfos.CreateInstance(ConfigLevel.Default).getAppSettingValue("OAServer") + "/seeyon/rest/attachment/file/" + ctp_file_ID +
                  "?filename=1&token=" + token;
 
             // Only the part before "&token=" is logged, so the token never reaches the log.
@@ -221,7 +221,7 @@ namespace SyncTaskStatus
             // token. Nothing here is caught, so network and parse errors reach the caller.
             string token = "";
             string resultValue = "";
-            string url = "http://" + "203.0.113.10:8081" + "/seeyon/rest/token";
+            string url = "http://" + ConfigInfos.CreateInstance(ConfigLevel.Default).getAppSettingValue("OAServer") + "/seeyon/rest/token";
             string requestContent = "{ \"userName\": \"sync_user\",\"password\": \"<PASSWORD>\",\"loginName\": \"sync_login\"}";
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);//创建一个请求实例
             request.Method = "POST";//设置为POST方式的请求

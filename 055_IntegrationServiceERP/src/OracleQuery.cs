@@ -8,7 +8,7 @@ namespace IntegrationService.ERP
 
     public class OracleQuery
     {
-        public static string connString = "Data Source=(DESCRIPTION =(ADDRESS_LIST =(ADDRESS = (PROTOCOL = TCP)(HOST = 192.168.1.221)(PORT = 1521)))(CONNECT_DATA =(SERVICE_NAME = TC10)));Persist security Info=True;User ID=tc10;Password=<PASSWORD>;";
+        public static string connString = System.Configuration.ConfigurationManager.AppSettings["OracleConnString"];
         public static string getEquipPUID(string equipItemID)
         {
             string puid = null;
