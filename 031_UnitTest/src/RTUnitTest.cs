@@ -158,9 +158,9 @@ namespace UnitTest
 
             // The result is never compared, so the test passes if both serializing and
             // deserializing complete without throwing.
-            string json = JavaScriptConvert.SerializeObject(infos);
+            string json = JsonConvert.SerializeObject(infos);
 
-            List<ErpTaskInfo> infos2 = JavaScriptConvert.DeserializeObject<List<ErpTaskInfo>>(json);
+            List<ErpTaskInfo> infos2 = JsonConvert.DeserializeObject<List<ErpTaskInfo>>(json);
 
 
             

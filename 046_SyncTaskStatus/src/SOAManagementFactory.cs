@@ -17,6 +17,7 @@ namespace SyncTaskStatus
         S8.Services.Strong.Bypass.S8SoaBypassServiceService _bypassService;
         SavedQueryService _queryService;
         ProjectLevelSecurityService _projectLevelSecurityService;
+        Teamcenter.Services.Strong.Projectmanagement.ScheduleManagementService _scheduleSvc;
 
         private SOAManagementFactory()
         {
@@ -27,6 +28,7 @@ namespace SyncTaskStatus
             _bypassService = S8.Services.Strong.Bypass.S8SoaBypassServiceService.getService(SessionFactory.CreateInstance().GetTCConnect());
             _queryService = SavedQueryService.getService(SessionFactory.CreateInstance().GetTCConnect());
             _projectLevelSecurityService = Teamcenter.Services.Strong.Core.ProjectLevelSecurityService.getService(SessionFactory.CreateInstance().GetTCConnect());
+            _scheduleSvc = Teamcenter.Services.Strong.Projectmanagement.ScheduleManagementService.getService(SessionFactory.CreateInstance().GetTCConnect());
         }
 
         public static SOAManagementFactory CreateInstance()
@@ -62,6 +64,10 @@ namespace SyncTaskStatus
          public Teamcenter.Services.Strong.Core.ProjectLevelSecurityService ProjectLSS
          {
              get { return _projectLevelSecurityService; }
+         }
+         public Teamcenter.Services.Strong.Projectmanagement.ScheduleManagementService ScheduleSvc
+         {
+             get { return _scheduleSvc; }
          }
     }
 }

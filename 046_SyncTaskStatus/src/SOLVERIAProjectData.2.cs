@@ -16,21 +16,6 @@ namespace SyncTaskStatus {
     ///    ///&lt;bool&gt;成功标志-Result /&lt;int&gt;错误编码-ErrorCode /&lt;string&gt;错误信息-ErrorMessage
     /// </summary>
     public partial class SOLVERIAProjectData {
-        public bool Result {
-            get;
-            set;
-        }
-        
-        public int ErrorCode {
-            get;
-            set;
-        }
-        
-        public string ErrorMessage {
-            get;
-            set;
-        }
-        
         public static SOLVERIAProjectData FromJson(string jsonValue) {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<SOLVERIAProjectData>(jsonValue);
         }

@@ -5,7 +5,7 @@ namespace SyncTaskStatus
     /// <summary>
     /// 返回结果数据类
     /// </summary>
-    public class SOLVERIAProjectData
+    public partial class SOLVERIAProjectData
     {
         private List<ProjFileEntrty> _resultMessage;
         public List<ProjFileEntrty> ResultMessage

@@ -78,16 +78,14 @@ namespace SyncTaskStatus
             }
             return email;
         }
-
-        public delegate void DelReadStdOutput(string result);
-
-        public delegate void DelReadErrOutput(string result);
     }
 
     public enum ConfigLevel
     {
         Default = 0,
-        Local = 1
+        Local = 1,
+        SELF = Default,
+        CUSTOM = Default
     };
 
     /** 日志类型 */

@@ -187,7 +187,7 @@ namespace SyncTaskStatus
                 
                 // Any parse failure returns Code 0 with the raw JSON in the message, so nothing is
                 // created.
-                projectMember = JavaScriptConvert.DeserializeObject<List<HSProjFile>>(projJsonString);
+                projectMember = JsonConvert.DeserializeObject<List<HSProjFile>>(projJsonString);
 
                 
             }

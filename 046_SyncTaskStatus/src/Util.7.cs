@@ -364,7 +364,7 @@ namespace SyncTaskStatus
             {
                 try
                 {
-                    propList = JavaScriptConvert.DeserializeObject<List<ClassPropData>>(propJson);
+                    propList = JsonConvert.DeserializeObject<List<ClassPropData>>(propJson);
                 }
                 catch (Exception ex)
                 {
@@ -569,7 +569,7 @@ namespace SyncTaskStatus
             {
                 try
                 {
-                    propList = JavaScriptConvert.DeserializeObject<List<ClassPropData>>(propJson);
+                    propList = JsonConvert.DeserializeObject<List<ClassPropData>>(propJson);
                 }
                 catch (Exception ex)
                 {
