@@ -8,7 +8,7 @@ namespace IntegrationService.ERP
 
     public class OracleQuery
     {
-        public static string connString = System.Configuration.ConfigurationManager.AppSettings["OracleConnString"];
+        public static string connString = System.Configuration.ConfigurationManager.AppSettings["OracleConnection"];
         public static string getEquipPUID(string equipItemID)
         {
             string puid = null;

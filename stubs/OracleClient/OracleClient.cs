@@ -28,14 +28,14 @@ namespace System.Data.OracleClient
             Sqlite.Open();
             foreach (string file in Directory.GetFiles(folder, "*.db"))
             {
-                OracleCommand attach = new OracleCommand("ATTACH DATABASE :file AS \"" + Path.GetFileNameWithoutExtension(file) + "\"", this);
-                attach.Parameters.AddWithValue("file", file);
+                SqliteCommand attach = new SqliteCommand("ATTACH DATABASE :file AS \"" + Path.GetFileNameWithoutExtension(file) + "\"", Sqlite);
+                attach.Parameters.AddWithValue(":file", file);
                 attach.ExecuteNonQuery();
             }
             Localization.Texts = new Dictionary<string, string>();
-            using (OracleDataReader r = new OracleCommand("SELECT PVALUE, PTEXT FROM LOCALIZATION", this).ExecuteReader())
+            using (SqliteDataReader r = new SqliteCommand("SELECT PVALUE, PTEXT FROM LOCALIZATION", Sqlite).ExecuteReader())
                 while (r.Read())
-                    Localization.Texts[r[0].ToString()] = r[1].ToString();
+                    Localization.Texts[r.GetString(0)] = r.GetString(1);
         }
 
         public void Close() { Sqlite.Close(); }
@@ -45,18 +45,16 @@ namespace System.Data.OracleClient
         public OracleTransaction BeginTransaction() { return new OracleTransaction(Sqlite.BeginTransaction()); }
     }
 
-    public sealed class OracleTransaction : IDisposable
+    public sealed class OracleTransaction
     {
         internal readonly SqliteTransaction Sqlite;
 
         internal OracleTransaction(SqliteTransaction sqlite) { Sqlite = sqlite; }
 
         public void Commit() { Sqlite.Commit(); }
-
-        public void Dispose() { Sqlite.Dispose(); }
     }
 
-    public sealed class OracleCommand : IDisposable
+    public sealed class OracleCommand
     {
         internal readonly SqliteCommand Sqlite;
 
@@ -71,22 +69,7 @@ namespace System.Data.OracleClient
 
         public OracleParameterCollection Parameters { get; }
 
-        public OracleDataReader ExecuteReader() { return new OracleDataReader(Sqlite.ExecuteReader()); }
-
         public object ExecuteScalar() { return Sqlite.ExecuteScalar(); }
-
-        public int ExecuteNonQuery() { return Sqlite.ExecuteNonQuery(); }
-
-        public void Dispose() { Sqlite.Dispose(); }
-    }
-
-    public sealed class OracleParameter
-    {
-        public OracleParameter(string name, object value) { ParameterName = name; Value = value; }
-
-        public string ParameterName { get; }
-
-        public object Value { get; }
     }
 
     // Oracle names a bind variable without its ':' prefix; SQLite wants the prefix.
@@ -96,30 +79,7 @@ namespace System.Data.OracleClient
 
         internal OracleParameterCollection(SqliteParameterCollection sqlite) { this.sqlite = sqlite; }
 
-        public OracleParameter Add(OracleParameter p)
-        {
-            sqlite.Add(new SqliteParameter(":" + p.ParameterName.TrimStart(':'), p.Value ?? DBNull.Value));
-            return p;
-        }
-
-        public OracleParameter AddWithValue(string name, object value) { return Add(new OracleParameter(name, value)); }
-    }
-
-    public sealed class OracleDataReader : IDisposable
-    {
-        private readonly SqliteDataReader sqlite;
-
-        internal OracleDataReader(SqliteDataReader sqlite) { this.sqlite = sqlite; }
-
-        public object this[int i] { get { return sqlite[i]; } }
-
-        public object this[string name] { get { return sqlite[name]; } }
-
-        public bool Read() { return sqlite.Read(); }
-
-        public void Close() { sqlite.Close(); }
-
-        public void Dispose() { sqlite.Dispose(); }
+        public void AddWithValue(string name, object value) { sqlite.AddWithValue(":" + name, value); }
     }
 
     public sealed class OracleDataAdapter

@@ -12,6 +12,8 @@ INSERT INTO TC10.rt4_task_table VALUES ('SCH7pUID00001', 'T01', 'TSK7pUID00001')
   ('SCH8pUID00001', 'T01', 'TSK8pUID00001');
 CREATE TABLE TC10.projectinfoviews_new (pitem_id TEXT, PFND0STATUS TEXT, PRT4JSFZR TEXT, PRT4SCFZR TEXT);
 INSERT INTO TC10.projectinfoviews_new VALUES ('P100-E7', 'in_progress', '张工', '李工'), ('P100-E8', 'closed', '王工', '赵工');
+CREATE TABLE TC10.PLM_USER_EMAIL (USER_ID TEXT PRIMARY KEY, EMAIL TEXT);
+INSERT INTO TC10.PLM_USER_EMAIL VALUES ('admin', 'admin@example.com'), ('zhangsan', 'zhangsan@example.com');
 -- The texts that localization(value) gives for stored values.
 CREATE TABLE TC10.LOCALIZATION (PVALUE TEXT PRIMARY KEY, PTEXT TEXT);
 INSERT INTO TC10.LOCALIZATION VALUES ('in_progress', '进行中'), ('closed', '已关闭');
