@@ -14,7 +14,6 @@ using Teamcenter.Services.Strong.Core._2006_03.DataManagement;
 using Ft = Teamcenter.Services.Strong.Core._2006_03.FileManagement;
 using Teamcenter.Services.Strong.Core._2007_09.ProjectLevelSecurity;
 using Teamcenter.Services.Strong.ProjectManagement;
-using OracleConnectionForAPP;
 using Teamcenter.Services.Strong.ProjectManagement._2009_10.Project;
 using Teamcenter.Soa.Exceptions;
 
@@ -24,8 +23,6 @@ using Teamcenter.Services.Strong.Query._2006_03.SavedQuery;
 using Teamcenter.Soa;
 
 using Teamcenter.Soa.Common;
-using TcSDKLibrary;
-using Workflow;
 using Teamcenter.Schemas.Core._2006_03.FileManagement;
 using Teamcenter.Services.Strong.Core._2006_03.FileManagement;
 using System.Data.OracleClient;
@@ -37,10 +34,7 @@ using Newtonsoft.Json;
 using Teamcenter.Services.Strong.ProjectManagement._2008_06.Project;
 using Teamcenter.Services.Loose.Core._2007_06.DataManagement;
 using Teamcenter.Services.Strong.Administration._2009_10.PersonAuthentication;
-using _CustomItem;
 using Teamcenter.Services.Strong.CustomItem.Messages;
-using TcSDK.StructureResolveMethod;
-using TcSDK;
 
 namespace SyncTaskStatus
 {

@@ -1,6 +1,4 @@
 using log4net;
-using Plm.Util;
-using SQLUtils.Util;
 using SyncTaskStatus._Logger;
 using Teamcenter.ClientX;
 using Teamcenter.Services.Strong.Core;

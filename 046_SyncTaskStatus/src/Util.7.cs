@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 
 using SyncTaskStatus._Logger;
-using SyncTaskStatus.Service;
 using SyncTaskStatus.Logger;
 using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;

@@ -31,8 +31,6 @@ using Teamcenter.Services.Strong.Core._2010_04.Session;
 using Teamcenter.Services.Strong.Query._2007_06.SavedQuery;
 using Teamcenter.Services.Strong.Workflow._2007_06.Workflow;
 
-using Mimemex.PPMMsps.Info;
-using IOFileTools;
 
 using Teamcenter.Services.Strong.Workflow._2008_06.Workflow;
 using Teamcenter.Services.Strong.Classification._2007_01.Classification;
