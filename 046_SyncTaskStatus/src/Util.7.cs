@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 
 using SyncTaskStatus._Logger;
-using SyncTaskStatus.Service;
 using SyncTaskStatus.Logger;
 using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
@@ -364,7 +363,7 @@ namespace SyncTaskStatus
             {
                 try
                 {
-                    propList = JavaScriptConvert.DeserializeObject<List<ClassPropData>>(propJson);
+                    propList = JsonConvert.DeserializeObject<List<ClassPropData>>(propJson);
                 }
                 catch (Exception ex)
                 {
@@ -569,7 +568,7 @@ namespace SyncTaskStatus
             {
                 try
                 {
-                    propList = JavaScriptConvert.DeserializeObject<List<ClassPropData>>(propJson);
+                    propList = JsonConvert.DeserializeObject<List<ClassPropData>>(propJson);
                 }
                 catch (Exception ex)
                 {
