@@ -37,4 +37,3 @@ namespace Teamcenter.Soa.Internal.Client.Model
 }
 
 namespace Teamcenter.Soa.Internal.Client.Model.Strong { }
-namespace Teamcenter.Soa.Internal.Client.Model.PropertyDecorators { }

@@ -8,5 +8,4 @@ namespace Teamcenter.Soa
     }
 }
 
-namespace Teamcenter.Soa.Common.Util { }
 namespace Teamcenter.Kernel { }

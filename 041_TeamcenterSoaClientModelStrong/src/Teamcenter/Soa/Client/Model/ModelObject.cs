@@ -13,5 +13,3 @@ namespace Teamcenter.Soa.Client.Model
     }
 }
 
-namespace Teamcenter.Soa.Client.Model.PropertyDecorators { }
-namespace Teamcenter.Soa.Client.Model.Strong.Classification { }

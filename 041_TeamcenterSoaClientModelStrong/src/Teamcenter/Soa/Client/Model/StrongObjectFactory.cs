@@ -72,6 +72,7 @@ namespace Teamcenter.Soa.Client.Model
                 objConstructorMap["Schedule"] = typeof(Teamcenter.Soa.Client.Model.Strong.Schedule).GetConstructor(argsTypes);
                 objConstructorMap["ScheduleTask"] = typeof(Teamcenter.Soa.Client.Model.Strong.ScheduleTask).GetConstructor(argsTypes);
                 objConstructorMap["SubUsageProxy"] = typeof(Teamcenter.Soa.Client.Model.Strong.SubUsageProxy).GetConstructor(argsTypes);
+                objConstructorMap["TaskDocument"] = typeof(Teamcenter.Soa.Client.Model.Strong.TaskDocument).GetConstructor(argsTypes);
                 objConstructorMap["TC_Project"] = typeof(Teamcenter.Soa.Client.Model.Strong.TC_Project).GetConstructor(argsTypes);
                 objConstructorMap["TransferMode"] = typeof(Teamcenter.Soa.Client.Model.Strong.TransferMode).GetConstructor(argsTypes);
                 objConstructorMap["TransferOptionSet"] = typeof(Teamcenter.Soa.Client.Model.Strong.TransferOptionSet).GetConstructor(argsTypes);
