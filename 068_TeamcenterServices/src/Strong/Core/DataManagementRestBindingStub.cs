@@ -90,6 +90,10 @@ namespace Teamcenter.Services.Strong.Core
             return wire;
         }
 
+        /// <summary>
+        /// ItemId, Uom and ExtendedAttributes are not sent: the program sets none of them, and the
+        /// server gives the item its id.
+        /// </summary>
         public static W2006_03.ItemProperties toWire(L2006_03.ItemProperties local)
         {
             W2006_03.ItemProperties wire = new W2006_03.ItemProperties();
@@ -112,6 +116,9 @@ namespace Teamcenter.Services.Strong.Core
             return wire;
         }
 
+        /// <summary>
+        /// Description is not sent; the program leaves it empty.
+        /// </summary>
         public static W2007_01.FormInfo toWire(L2007_01.FormInfo local)
         {
             W2007_01.FormInfo wire = new W2007_01.FormInfo();
@@ -144,6 +151,10 @@ namespace Teamcenter.Services.Strong.Core
             return wire;
         }
 
+        /// <summary>
+        /// Only the string properties are sent; the program fills none of the other property
+        /// tables.
+        /// </summary>
         public static W2008_06.CreateIn toWire(L2008_06.CreateIn local)
         {
             W2008_06.CreateInput data = new W2008_06.CreateInput();
