@@ -32,7 +32,11 @@ namespace PlmServer
     }
 
     /// <summary>A fault the handlers raise: answered as a ServiceException.</summary>
-    public class Fault : Exception { public Fault(string m) : base(m) { } }
+    public class Fault : Exception
+    {
+        public string Kind;
+        public Fault(string m, string kind = "ServiceException") : base(m) { Kind = kind; }
+    }
 
     public class Sess { public string User, Group, Role; public Dictionary<string, string> State = new Dictionary<string, string>(); }
 
@@ -45,15 +49,20 @@ namespace PlmServer
         public static Dictionary<string, string> Parents = new Dictionary<string, string>();
         public static HashSet<string> ClientClasses = new HashSet<string>();
         public static Dictionary<string, string[]> Prefs = new Dictionary<string, string[]>();
+        public static Dictionary<string, Dictionary<string, string>> Compound = new Dictionary<string, Dictionary<string, string>>();
         public static Dictionary<string, QueryDef> Queries = new Dictionary<string, QueryDef>();
         public static Dictionary<string, Sess> Sessions = new Dictionary<string, Sess>();
         static Dictionary<string, Type> roots = new Dictionary<string, Type>();
+        static Dictionary<Type, XmlSerializer> serializers = new Dictionary<Type, XmlSerializer>();
         static int next = 1;
 
         public static void Main(string[] args)
         {
             Load(args[1]);
-            foreach (Type t in typeof(Wire.ModelObject).Assembly.GetTypes())
+            Type[] types;
+            try { types = typeof(Wire.ModelObject).Assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+            foreach (Type t in types)
                 foreach (XmlRootAttribute r in t.GetCustomAttributes(typeof(XmlRootAttribute), false))
                     roots[(r.ElementName == "" ? t.Name : r.ElementName) + " " + r.Namespace] = t;
             HttpListener listener = new HttpListener();
@@ -75,6 +84,7 @@ namespace PlmServer
             foreach (JProperty p in d["parents"]) Parents[p.Name] = (string)p.Value;
             foreach (JToken t in d["clientClasses"]) ClientClasses.Add((string)t);
             foreach (JProperty p in d["preferences"]) Prefs[p.Name] = p.Value.Select(x => (string)x).ToArray();
+            foreach (JProperty p in d["compound"]) Compound[p.Name] = ((JObject)p.Value).Properties().ToDictionary(x => x.Name, x => (string)x.Value);
             foreach (JObject q in d["queries"])
                 Queries[(string)q["name"]] = new QueryDef { Name = (string)q["name"], Types = q["types"].Select(x => (string)x).ToArray(),
                     Entries = ((JObject)q["entries"]).Properties().ToDictionary(x => x.Name, x => (string)x.Value) };
@@ -136,10 +146,19 @@ namespace PlmServer
             return at.SelectMany(x => parts.Last() == "object_string" ? new List<string> { Display(x) } : x.All(parts.Last())).ToList();
         }
 
-        /// <summary>A wire model object with all the object's properties and their display values.</summary>
+        /// <summary>The compound properties of the object's type: name to path (e.g. IMAN_master_form.rt4remark).</summary>
+        public static Dictionary<string, string> CompoundOf(Obj o)
+        {
+            return Compound.Where(c => IsA(o.Type, c.Key)).SelectMany(c => c.Value).ToDictionary(c => c.Key, c => c.Value);
+        }
+
+        /// <summary>A wire model object with all the object's properties (compound ones read through their path) and
+        /// their display values.</summary>
         public static Wire.ModelObject ToWire(Obj o)
         {
-            List<Wire.Property> props = o.P.Select(p => new Wire.Property { Name = p.Key, IsNull = p.Value.Count == 0, Values = p.Value.ToArray(),
+            Dictionary<string, List<string>> all = new Dictionary<string, List<string>>(o.P);
+            foreach (KeyValuePair<string, string> c in CompoundOf(o)) all[c.Key] = Path(o, c.Value);
+            List<Wire.Property> props = all.Select(p => new Wire.Property { Name = p.Key, IsNull = p.Value.Count == 0, Values = p.Value.ToArray(),
                 UiValues = p.Value.Select(v => Objects.ContainsKey(v) ? Display(Objects[v]) : v).ToArray() }).ToList();
             props.Add(new Wire.Property { Name = "object_string", Values = new[] { Display(o) }, UiValues = new[] { Display(o) } });
             string cls = o.Type;
@@ -174,14 +193,22 @@ namespace PlmServer
             }
             catch (Fault f)
             {
-                reply = new ServiceException { ErrorValues = new[] { new Wire.ErrorValue { Code = 214000, Level = 3, Message = f.Message } } };
+                Type ft = roots.Values.FirstOrDefault(t => t.Name == f.Kind && typeof(ServiceException).IsAssignableFrom(t)) ?? typeof(ServiceException);
+                ServiceException se = (ServiceException)Activator.CreateInstance(ft);
+                se.ErrorValues = new[] { new Wire.ErrorValue { Code = 214000, Level = 3, Message = f.Message } };
+                reply = se;
             }
-            XmlAttributeOverrides ov = new XmlAttributeOverrides();
-            if (reply is Exception)
-                foreach (PropertyInfo p in typeof(Exception).GetProperties())
-                    ov.Add(typeof(Exception), p.Name, new XmlAttributes { XmlIgnore = true });
+            XmlSerializer xs;
+            if (!serializers.TryGetValue(reply.GetType(), out xs))
+            {
+                XmlAttributeOverrides ov = new XmlAttributeOverrides();
+                if (reply is Exception)
+                    foreach (PropertyInfo p in typeof(Exception).GetProperties())
+                        ov.Add(typeof(Exception), p.Name, new XmlAttributes { XmlIgnore = true });
+                serializers[reply.GetType()] = xs = new XmlSerializer(reply.GetType(), ov);
+            }
             MemoryStream ms = new MemoryStream();
-            new XmlSerializer(reply.GetType(), ov).Serialize(new StreamWriter(ms, new UTF8Encoding(false)), reply);
+            xs.Serialize(new StreamWriter(ms, new UTF8Encoding(false)), reply);
             hc.Response.ContentType = "text/xml; charset=utf-8";
             Reply(hc, 200, Encoding.UTF8.GetString(ms.ToArray()));
         }
@@ -200,13 +227,15 @@ namespace PlmServer
         static Type ResponseType(string ns, string op, string name)
         {
             if (name == "ServiceData") return typeof(Wire.ServiceData);
-            string n = name ?? char.ToUpperInvariant(op[0]) + op.Substring(1) + "Response";
+            string[] names = (name ?? char.ToUpperInvariant(op[0]) + op.Substring(1) + "Response").Split('|');
             Type t;
-            if (roots.TryGetValue(n + " " + ns, out t)) return t;
+            foreach (string n in names)
+                if (roots.TryGetValue(n + " " + ns, out t)) return t;
             string area = Regex.Replace(ns, "/[0-9]{4}-[0-9]{2}/", "/*/");
-            foreach (KeyValuePair<string, Type> r in roots.OrderByDescending(x => x.Key))
-                if (r.Key.StartsWith(n + " ") && Regex.Replace(r.Key.Substring(n.Length + 1), "/[0-9]{4}-[0-9]{2}/", "/*/") == area)
-                    return r.Value;
+            foreach (string n in names)
+                foreach (KeyValuePair<string, Type> r in roots.OrderByDescending(x => x.Key))
+                    if (r.Key.StartsWith(n + " ") && Regex.Replace(r.Key.Substring(n.Length + 1), "/[0-9]{4}-[0-9]{2}/", "/*/") == area)
+                        return r.Value;
             return typeof(Wire.ServiceData);
         }
 
@@ -285,7 +314,8 @@ namespace PlmServer
                 Updated = Updated.Distinct().Except(Created).Select(o => o.Uid).ToArray(),
                 Deleted = Deleted.ToArray(),
                 PartialErrors = Errors.ToArray(),
-                DataObjects = Data.Where(o => !Deleted.Contains(o.Uid)).Select(Server.ToWire).ToArray(),
+                DataObjects = Data.Concat(Data.SelectMany(o => o.P.Values.SelectMany(v => v)).Where(Server.Objects.ContainsKey).Select(u => Server.Objects[u]))
+                    .Distinct().Where(o => !Deleted.Contains(o.Uid)).Select(Server.ToWire).ToArray(),
             };
         }
     }
