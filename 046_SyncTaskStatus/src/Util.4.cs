@@ -9,12 +9,9 @@ using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Services.Strong.Core;
-using Teamcenter.Services.Strong.Core._2006_03.Session;
 using Teamcenter.Services.Strong.Core._2006_03.DataManagement;
 using Ft = Teamcenter.Services.Strong.Core._2006_03.FileManagement;
 using Teamcenter.Services.Strong.Core._2007_09.ProjectLevelSecurity;
-using Teamcenter.Services.Strong.ProjectManagement;
-using Teamcenter.Services.Strong.ProjectManagement._2009_10.Project;
 using Teamcenter.Soa.Exceptions;
 
 
@@ -23,18 +20,12 @@ using Teamcenter.Services.Strong.Query._2006_03.SavedQuery;
 using Teamcenter.Soa;
 
 using Teamcenter.Soa.Common;
-using Teamcenter.Schemas.Core._2006_03.FileManagement;
 using Teamcenter.Services.Strong.Core._2006_03.FileManagement;
 using System.Data.OracleClient;
 
 using Teamcenter.Services.Strong.Workflow._2008_06.Workflow;
 using Teamcenter.Services.Strong.Workflow;
-using Teamcenter.Services.Strong.Administration;
 using Newtonsoft.Json;
-using Teamcenter.Services.Strong.ProjectManagement._2008_06.Project;
-using Teamcenter.Services.Loose.Core._2007_06.DataManagement;
-using Teamcenter.Services.Strong.Administration._2009_10.PersonAuthentication;
-using Teamcenter.Services.Strong.CustomItem.Messages;
 
 namespace SyncTaskStatus
 {

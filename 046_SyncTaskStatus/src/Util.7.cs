@@ -12,7 +12,6 @@ using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
 
 using Teamcenter.Services.Strong.Core;
-using Teamcenter.Services.Strong.Core._2006_03.ConfigurationContext;
 using Teamcenter.Services.Strong.Core._2007_01.DataManagement;
 using Teamcenter.Services.Strong.Core._2007_06.DataManagement;
 using Teamcenter.Services.Strong.Core._2007_09.DataManagement;
@@ -27,7 +26,6 @@ using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Internal.Client.Model;
 using Newtonsoft.Json;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
-using Teamcenter.Services.Strong.Projectmgmt;
 
 namespace SyncTaskStatus
 {

@@ -18,28 +18,20 @@ using Teamcenter.Services.Strong.Classification;
 using Teamcenter.Services.Strong.Query;
 using Teamcenter.Services.Strong.Workflow;
 using Teamcenter.Services.Strong.Projectmanagement;
-using Teamcenter.Services.Strong.Projectmanagement._2007_01.ScheduleManagement;
 
 using Teamcenter.Services.Strong.Core._2006_03.DataManagement;
-using Teamcenter.Services.Strong.Core._2010_09.DataManagement;
 using Teamcenter.Services.Strong.Core._2006_03.FileManagement;
-using Teamcenter.Services.Strong.Core._2006_03.Session;
 using Teamcenter.Services.Strong.Core._2007_06.DataManagement;
 using Teamcenter.Services.Strong.Core._2008_06.DataManagement;
-using Teamcenter.Services.Strong.Core._2011_06.ProjectLevelSecurity;
 using Teamcenter.Services.Strong.Core._2010_04.Session;
 using Teamcenter.Services.Strong.Query._2007_06.SavedQuery;
-using Teamcenter.Services.Strong.Workflow._2007_06.Workflow;
 
 
 using Teamcenter.Services.Strong.Workflow._2008_06.Workflow;
 using Teamcenter.Services.Strong.Classification._2007_01.Classification;
-using Teamcenter.Services.Strong.Core._2011_06.FileManagement;
-using Teamcenter.Services.Strong.Core._2011_06.DataManagement;
 using System.Diagnostics;
 using Teamcenter.Services.Strong.Projectmanagement._2011_06.ScheduleManagement;
 using System.Runtime.Remoting.Messaging;
-using TaskDocument = Teamcenter.Soa.Client.Model.Strong.TaskDocument;
 using ImanQuery = Teamcenter.Soa.Client.Model.Strong.ImanQuery;
 using Teamcenter.Services.Strong.Projectmanagement._2011_06;
 using log4net.Plugin;

@@ -10,7 +10,6 @@ using System.Collections;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Services.Strong.Query;
 using Teamcenter.Services.Strong.Workflow;
-using Teamcenter.Services.Strong.Workflow._2012_10.Workflow;
 
 
 
@@ -38,7 +37,6 @@ using Teamcenter.Services.Strong.Query._2006_03.SavedQuery;
 using Teamcenter.Services.Strong.Query._2007_06.SavedQuery;
 using Teamcenter.ClientX;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
-using Teamcenter.Services.Strong.Core._2007_01.Finder;
 
 
 namespace SyncTaskStatus
