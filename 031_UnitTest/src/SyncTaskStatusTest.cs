@@ -45,7 +45,8 @@ namespace UnitTest
         {
             SessionFactory.CreateInstance();
             string remark = "remark " + Guid.NewGuid();
-            Assert.IsTrue(UpdateProperty.ExecuteUpdateProperty(REMARKTYPE.PLANREMARK, "eq_item", remark).Status);
+            Assert.IsTrue(UpdateProperty.ExecuteUpdateProperty(REMARKTYPE.TASKREMARK, "eq_item", remark).Status);
+            Assert.AreEqual(remark, UpdateProperty.LoadUpdateProperty(REMARKTYPE.TASKREMARK, "eq_item").Message);
             Assert.AreEqual(remark, UpdateProperty.LoadUpdateProperty(REMARKTYPE.PLANREMARK, "eq_item").Message);
             Assert.IsFalse(UpdateProperty.ExecuteUpdateProperty(REMARKTYPE.PLANREMARK, "eq_item", new string('x', 1025)).Status);
         }

@@ -66,19 +66,11 @@ namespace SyncTaskStatus
             else if (RemarkType == REMARKTYPE.PLANSTATUS)
             {
                 sData.Message = Util.LoadItemFormProperty(ObjectId, "rt4jhbz");
-                if (!sData.Status)
-                    sData.Message="更新计划状态失败!";
-                else
-                    sData.Message="更新成功!";
 
             }
             else if (RemarkType == REMARKTYPE.TASKREMARK)
             {
                   sData.Message = Util.LoadItemFormProperty(ObjectId, "rt4remark");
-                  if (!sData.Status)
-                    sData.Message = "更新任务备注失败!";
-                else
-                    sData.Message = "更新成功!";
             }
             else if (RemarkType == REMARKTYPE.UNKNOWN)
             {
