@@ -14,6 +14,8 @@ using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
 using System.Web.Services;
 using SyncTaskStatus;
+using _Logger = SyncTaskStatus._Logger;
+using JavaScriptConvert = Newtonsoft.Json.JsonConvert;
 
 using Teamcenter.Soa.Exceptions;
 using Teamcenter.Soa.Client;
@@ -82,7 +84,7 @@ namespace IntegrationService.ERP
                         userId = "rptuser1";
                         adminPassword = Util.getPsw(userId);
                         User user = session.mylogin(userId, adminPassword, "", "");
-                        projRet = Util.CreatReport(entrySets, "rptuser1");
+                        projRet = Util.CreatReport(entrySets, "rptuser1", _config.MailFCJ);
                         projRet.Code = 1;
                         projRet.Message = String.Format("可行性分析报告创建成功");
                         _Logger.LOG_Util.LogInfo("可行性分析报告创建到rptuser1");
@@ -93,7 +95,7 @@ namespace IntegrationService.ERP
                         userId = Util.getUsr("rptuser2");
                         adminPassword = Util.getPsw(userId + "_PSW");
                         User user = session.mylogin(userId, adminPassword, "", "");
-                        projRet = Util.CreatReport(entrySets, "rptuser2");
+                        projRet = Util.CreatReport(entrySets, "rptuser2", _config.MailDCA);
                         projRet.Code = 1;
                         projRet.Message = String.Format("可行性分析报告创建成功");
                         _Logger.LOG_Util.LogInfo("可行性分析报告创建到rptuser2");
@@ -204,7 +206,7 @@ namespace IntegrationService.ERP
                     try
                     {
 
-                        projRet = Util.HSCreateProject(projJsonString, FeasibilityAnalysisUser);
+                        projRet = Util.HSCreateProject(projJsonString, FeasibilityAnalysisUser, users?[0]);
                     }
                     catch
                     {
