@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="ERPService.asmx.cs" Class="IntegrationService.ERP.ErpWebService" %>
