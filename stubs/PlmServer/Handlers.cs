@@ -62,7 +62,7 @@ namespace PlmServer
                 {
                     string user = S(c.Req, "username", "user"), pw = S(c.Req, "password");
                     string p;
-                    if (user == null || !Passwords.TryGetValue(user, out p) || p != pw) throw new Fault("Invalid user ID or password.");
+                    if (user == null || !Passwords.TryGetValue(user, out p) || p != pw) throw new Fault("Invalid user ID or password.", "InvalidCredentialsException");
                     Obj u = Objects.Values.First(o => o.Type == "User" && o.Get("user_id") == user);
                     string group = S(c.Req, "group"), role = S(c.Req, "role");
                     Obj m = Objects.Values.FirstOrDefault(o => o.Type == "GroupMember" && o.Get("user") == u.Uid
@@ -72,7 +72,7 @@ namespace PlmServer
                     c.SessionId = Guid.NewGuid().ToString("N");
                     Sessions[c.SessionId] = c.S;
                     c.AddPlain(u); c.AddPlain(Objects[c.S.Group]); c.AddPlain(Objects[c.S.Role]);
-                    return N("serverInfo", N("hostName", "127.0.0.1", "version", "stand-in"));
+                    return N("user", u, "groupMember", m, "serverInfo", N("hostName", "127.0.0.1", "version", "stand-in"));
                 } },
             { "logout", c => { Sessions.Remove(Sessions.First(s => s.Value == c.S).Key); c.Response = "ServiceData"; return null; } },
             { "getTCSessionInfo", c => N("user", Objects[c.S.User], "group", Objects[c.S.Group], "role", Objects[c.S.Role], "serverVersion", "stand-in") },
@@ -82,8 +82,8 @@ namespace PlmServer
                     c.Response = "ServiceData";
                     return null;
                 } },
-            { "getPreferences2", c => N("preferences", Ks(c.Req, "preferenceNames", "names", "input").SelectMany(k => Ss(k, "names").Count > 0 ? Ss(k, "names") : new List<string> { k.Value })
-                    .Where(Prefs.ContainsKey).Select(n => N("definition", N("name", n), "name", n, "values", Prefs[n])).ToList()) },
+            { "getPreferences2", c => { c.Response = "MultiPreferenceResponse2"; return N("preferences", Ks(c.Req, "preferenceNames", "names", "input").SelectMany(k => Ss(k, "names").Count > 0 ? Ss(k, "names") : new List<string> { k.Value })
+                    .Where(Prefs.ContainsKey).Select(n => N("definition", N("name", n), "name", n, "values", Prefs[n])).ToList()); } },
 
             // DataManagement
             { "getProperties", c => { LoadAll(c); c.Response = "ServiceData"; return null; } },
@@ -110,21 +110,19 @@ namespace PlmServer
                         mf.Set("object_name", id); rf.Set("object_name", id + "/" + rev.Get("item_revision_id"));
                         item.Set("IMAN_master_form", mf.Uid); rev.Set("IMAN_master_form_rev", rf.Uid);
                         item.Set("revision_list", rev.Uid);
-                        foreach (KeyValuePair<string, List<string>> a in Ks(p, "extendedAttributes").SelectMany(x => Map(x, "attributes")))
-                            (S(Ks(p, "extendedAttributes").First(), "objectType") == type + "Revision" ? rev : item).P[a.Key] = a.Value;
                         if (folder != null) Relate(folder, string.IsNullOrEmpty(rel) ? "contents" : rel, item, c);
                         return N("clientId", S(p, "clientId"), "item", item, "itemRev", rev);
                     }).ToList());
                 } },
-            { "createObjects", c => N("output", Ks(c.Req, "input", "createIn", "createInputs").Select(i => N("clientId", S(i, "clientId"), "objects", new List<object> { Create(K(i, "data", "createData"), c) })).ToList()) },
-            { "createDatasets2", c => N("output", Ks(c.Req, "input", "props", "datasetProperties").Select(i =>
+            { "createObjects", c => { c.Response = "CreateResponse"; return N("output", Ks(c.Req, "input", "createIn", "createInputs").Select(i => N("clientId", S(i, "clientId"), "objects", new List<object> { Create(K(i, "data", "createData"), c) })).ToList()); } },
+            { "createDatasets2", c => { c.Response = "CreateDatasets2Response|CreateDatasetsResponse"; return N("output", Ks(c.Req, "input", "props", "datasetProperties").Select(i =>
                 {
                     Obj d = New(S(i, "type") ?? "Dataset", c);
                     d.Set("object_name", S(i, "name")); d.Set("object_desc", S(i, "description"));
                     Obj owner = O(i, "container");
                     if (owner != null) Relate(owner, S(i, "relationType") ?? "IMAN_reference", d, c);
                     return N("clientId", S(i, "clientId"), "dataset", d);
-                }).ToList()) },
+                }).ToList()); } },
             { "createOrUpdateForms", c => N("outputs", Ks(c.Req, "info", "inputs", "formInfos").Select(i =>
                 {
                     Obj f = O(i, "formObject");
@@ -154,9 +152,10 @@ namespace PlmServer
                     if (old == null || !IsA(old.Type, "ItemRevision")) { c.Error(S(i, "targetObject"), S(i, "clientId"), "The object to revise is no item revision."); return null; }
                     Obj item = Objects[old.Get("items_tag")], rev = New(old.Type, c);
                     foreach (KeyValuePair<string, List<string>> p in old.P.Where(p => p.Key != "creation_date" && p.Key != "release_status_list")) rev.P[p.Key] = p.Value.ToList();
+                    // the next revision id: A01 gives A02, A gives B
                     string r = old.Get("item_revision_id") ?? "A";
-                    rev.Set("item_revision_id", Regex.Replace(r, "[0-9]+$", m => (int.Parse(m.Value) + 1).ToString("D" + m.Value.Length)) is string n && n != r ? n : r + "1");
-                    if (!string.IsNullOrEmpty(S(K(i, "reviseInputs", "reviseInput"), "newRevId"))) rev.Set("item_revision_id", S(K(i, "reviseInputs", "reviseInput"), "newRevId"));
+                    Match m = Regex.Match(r, "[0-9]+$");
+                    rev.Set("item_revision_id", m.Success ? r.Substring(0, m.Index) + (int.Parse(m.Value) + 1).ToString("D" + m.Length) : r.Length == 1 && r[0] < 'Z' ? ((char)(r[0] + 1)).ToString() : r + "1");
                     item.Add("revision_list", rev.Uid);
                     c.Updated.Add(item);
                     return N("clientId", S(i, "clientId"), "objects", new List<object> { rev }, "newItemRev", rev);
@@ -231,6 +230,7 @@ namespace PlmServer
                         t.Add("process_stage_list", job.Uid);
                         c.Updated.Add(t);
                     }
+                    c.Response = "InstanceInfo";
                     return N("instanceKey", job.Uid);
                 } },
 
@@ -246,14 +246,21 @@ namespace PlmServer
             { "deleteClassificationObjects", c =>
                 {
                     foreach (string u in Ss(c.Req, "clsObjTags"))
-                        if (Objects.ContainsKey(u) && Objects[u].Type == "icm0") { Objects.Remove(u); c.Deleted.Add(u); }
+                        if (Objects.ContainsKey(u) && Objects[u].Type == "icm0")
+                        {
+                            Obj wso = Objects[Objects[u].Get("classified_object")];
+                            wso.All("IMAN_classification").Remove(u);
+                            c.Updated.Add(wso);
+                            Objects.Remove(u);
+                            c.Deleted.Add(u);
+                        }
                         else c.Error(u, null, "The classification object does not exist.");
                     c.Response = "ServiceData";
                     return null;
                 } },
             { "search", c =>
                 {
-                    foreach (XElement s in Ks(c.Req, "searchClassAttributes", "classAttrs", "input"))
+                    foreach (XElement s in Ks(c.Req, "searchCriteria", "searchClassAttributes", "input"))
                     {
                         List<string> ids = Ss(s, "classIds");
                         foreach (Obj o in Objects.Values.Where(o => o.Type == "icm0" && (ids.Count == 0 || ids.Contains(o.Get("cid")))).ToList())
@@ -283,7 +290,17 @@ namespace PlmServer
             foreach (string u in Ss(c.Req, "objects", "objs"))
             {
                 if (!Objects.ContainsKey(u)) { c.Error(u, null, "The object " + u + " does not exist."); continue; }
-                foreach (KeyValuePair<string, List<string>> a in attrs) Objects[u].P[a.Key] = a.Value;
+                Dictionary<string, string> compound = CompoundOf(Objects[u]);
+                foreach (KeyValuePair<string, List<string>> a in attrs)
+                {
+                    if (!compound.ContainsKey(a.Key)) { Objects[u].P[a.Key] = a.Value; continue; }
+                    string path = compound[a.Key];
+                    foreach (string t in Path(Objects[u], path.Substring(0, path.LastIndexOf('.'))).Where(Objects.ContainsKey))
+                    {
+                        Objects[t].P[path.Substring(path.LastIndexOf('.') + 1)] = a.Value;
+                        c.Updated.Add(Objects[t]);
+                    }
+                }
                 c.Updated.Add(Objects[u]);
             }
         }
@@ -308,6 +325,7 @@ namespace PlmServer
             pr.Set("is_active", True(S(p, "active")) ? "true" : "false");
             pr.Set("is_visible", True(S(p, "visible")) ? "true" : "false");
             pr.Set("use_program_security", True(S(p, "useProgramContext")) ? "true" : "false");
+            foreach (string k in new[] { "project_administrators", "project_team_members", "project_team" }) pr.P.Remove(k);
             foreach (XElement m in Ks(p, "teamMembers"))
             {
                 string u = S(m, "teamMember"), t = S(m, "teamMemberType");
@@ -358,9 +376,10 @@ namespace PlmServer
                 Obj t = O(u, "task");
                 if (t == null || t.Type != "ScheduleTask") { c.Error(S(u, "task"), null, "The schedule task does not exist."); continue; }
                 if (!string.IsNullOrEmpty(S(u, "newStatus"))) t.Set("fnd0status", S(u, "newStatus"));
-                if (!string.IsNullOrEmpty(S(u, "newAS"))) t.Set("actual_start_date", S(u, "newAS"));
-                if (!string.IsNullOrEmpty(S(u, "newAF"))) t.Set("actual_finish_date", S(u, "newAF"));
-                if (!string.IsNullOrEmpty(S(u, "newPC")) && S(u, "newPC") != "-1") t.Set("complete_percent", S(u, "newPC"));
+                if (True(S(u, "updateAS"))) t.Set("actual_start_date", Date(DateTime.Parse(S(u, "newAS"), CultureInfo.InvariantCulture)));
+                if (True(S(u, "updateAF"))) t.Set("actual_finish_date", Date(DateTime.Parse(S(u, "newAF"), CultureInfo.InvariantCulture)));
+                double pc;
+                if (double.TryParse(S(u, "newPC"), NumberStyles.Float, CultureInfo.InvariantCulture, out pc) && pc >= 0) t.Set("complete_percent", S(u, "newPC"));
                 c.Updated.Add(t);
             }
         }

@@ -12,3 +12,6 @@ namespace Teamcenter.Soa.Client.Model
         string GetPropertyDisplayableValue(string name);
     }
 }
+
+namespace Teamcenter.Soa.Client.Model.PropertyDecorators { }
+namespace Teamcenter.Soa.Client.Model.Strong.Classification { }
