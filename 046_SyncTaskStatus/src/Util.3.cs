@@ -461,8 +461,9 @@ namespace SyncTaskStatus
                 string fullBase = System.IO.Path.GetFullPath(baseFolder);
                 // The trailing separator stops a sibling folder sharing the prefix from passing.
                 // Without it, "C:\FILETEMP" would also match "C:\FILETEMPX\a.pdf". The comparison
-                // ignores case, like Windows paths.
-                if (!fullBase.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()))
+                // ignores case, like Windows paths. A base ending in '\' has one already, also under Mono on
+                // Linux, where the code's Windows paths are plain file names.
+                if (!fullBase.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) && !fullBase.EndsWith("\\"))
                 {
                     fullBase += System.IO.Path.DirectorySeparatorChar;
                 }

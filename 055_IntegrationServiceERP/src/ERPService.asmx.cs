@@ -105,21 +105,21 @@ namespace IntegrationService.ERP
                     {
                         _Logger.LOG_Util.LogInfo("没有产品类别的值");
                         projRet.Code = 0;
-                        projRet.Message = String.Format(JavaScriptConvert.SerializeObject(projRet) + "没有产品类别的值");
+                        projRet.Message = String.Format("{0}没有产品类别的值", JavaScriptConvert.SerializeObject(projRet));
                         return JavaScriptConvert.SerializeObject(projRet);
                     }
                     else
                     {
                         _Logger.LOG_Util.LogInfo("产品类别的值不符合要求");
                         projRet.Code = 0;
-                        projRet.Message = String.Format(JavaScriptConvert.SerializeObject(projRet) + "产品类别的值不符合要求");
+                        projRet.Message = String.Format("{0}产品类别的值不符合要求", JavaScriptConvert.SerializeObject(projRet));
                         return JavaScriptConvert.SerializeObject(projRet);
                     }
                 }
                 catch
                 {
                     projRet.Code = 0;
-                    projRet.Message = String.Format(JavaScriptConvert.SerializeObject(projRet) + "可行性分析报告创建失败");
+                    projRet.Message = String.Format("{0}可行性分析报告创建失败", JavaScriptConvert.SerializeObject(projRet));
                     _Logger.LOG_Util.LogError(projRet.Message);
                     return JavaScriptConvert.SerializeObject(projRet);
                 }
