@@ -62,7 +62,7 @@ namespace PlmServer
                 {
                     string user = S(c.Req, "username", "user"), pw = S(c.Req, "password");
                     string p;
-                    if (user == null || !Passwords.TryGetValue(user, out p) || p != pw) throw new Fault("Invalid user ID or password.", "InvalidCredentialsException");
+                    if (user == null || !Passwords.TryGetValue(user, out p) || p != pw) throw new Fault("Invalid user ID or password.");
                     Obj u = Objects.Values.First(o => o.Type == "User" && o.Get("user_id") == user);
                     string group = S(c.Req, "group"), role = S(c.Req, "role");
                     Obj m = Objects.Values.FirstOrDefault(o => o.Type == "GroupMember" && o.Get("user") == u.Uid

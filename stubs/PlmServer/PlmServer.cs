@@ -32,11 +32,7 @@ namespace PlmServer
     }
 
     /// <summary>A fault the handlers raise: answered as a ServiceException.</summary>
-    public class Fault : Exception
-    {
-        public string Kind;
-        public Fault(string m, string kind = "ServiceException") : base(m) { Kind = kind; }
-    }
+    public class Fault : Exception { public Fault(string m) : base(m) { } }
 
     public class Sess { public string User, Group, Role; public Dictionary<string, string> State = new Dictionary<string, string>(); }
 
@@ -193,10 +189,7 @@ namespace PlmServer
             }
             catch (Fault f)
             {
-                Type ft = roots.Values.FirstOrDefault(t => t.Name == f.Kind && typeof(ServiceException).IsAssignableFrom(t)) ?? typeof(ServiceException);
-                ServiceException se = (ServiceException)Activator.CreateInstance(ft);
-                se.ErrorValues = new[] { new Wire.ErrorValue { Code = 214000, Level = 3, Message = f.Message } };
-                reply = se;
+                reply = new ServiceException { ErrorValues = new[] { new Wire.ErrorValue { Code = 214000, Level = 3, Message = f.Message } } };
             }
             XmlSerializer xs;
             if (!serializers.TryGetValue(reply.GetType(), out xs))
