@@ -165,16 +165,15 @@ namespace PlmServer
         static void Answer(HttpListenerContext hc)
         {
             string[] seg = hc.Request.Url.AbsolutePath.Trim('/').Split('/');
-            string port = seg.Length > 1 ? seg[seg.Length - 2] : "", op = seg[seg.Length - 1];
+            string op = seg[seg.Length - 1];
             XElement req = XElement.Parse(new StreamReader(hc.Request.InputStream, Encoding.UTF8).ReadToEnd());
-            Type reqType;
-            if (!roots.TryGetValue(req.Name.LocalName + " " + req.Name.NamespaceName, out reqType))
+            if (!roots.ContainsKey(req.Name.LocalName + " " + req.Name.NamespaceName))
             {
                 Reply(hc, 400, "unknown request element " + req.Name);
                 return;
             }
             Cookie cookie = hc.Request.Cookies["PLMSESSION"];
-            Ctx c = new Ctx { Req = req, Op = op };
+            Ctx c = new Ctx { Req = req };
             if (cookie != null) Sessions.TryGetValue(cookie.Value, out c.S);
             object reply;
             try
@@ -283,7 +282,7 @@ namespace PlmServer
     public class Ctx
     {
         public XElement Req;
-        public string Op, SessionId, Response;
+        public string SessionId, Response;
         public Sess S;
         public List<Obj> Data = new List<Obj>(), Plain = new List<Obj>(), Created = new List<Obj>(), Updated = new List<Obj>();
         public List<string> Deleted = new List<string>();
