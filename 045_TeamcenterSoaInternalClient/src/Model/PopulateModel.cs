@@ -105,9 +105,12 @@ namespace Teamcenter.Soa.Internal.Client.Model
             lock (objects)
             {
                 ModelObjectImpl obj;
-                if (!objects.TryGetValue(uid, out obj))
-                    objects[uid] = obj = StrongObjectFactory.CreateObject(className, uid);
-                return obj;
+                if (objects.TryGetValue(uid, out obj) && (obj.SoaType.Name != null || className == null)) return obj;
+                // New, or so far known only by a reference: created as the class the server now names.
+                ModelObjectImpl created = StrongObjectFactory.CreateObject(className, uid);
+                if (obj != null)
+                    foreach (KeyValuePair<string, Property> property in obj.properties) created.properties[property.Key] = property.Value;
+                return objects[uid] = created;
             }
         }
     }
