@@ -200,7 +200,7 @@ namespace SyncTaskStatus
             p.StartInfo.UseShellExecute = false;
             p.StartInfo.CreateNoWindow = false;
             ConfigInfos config = ConfigInfos.CreateInstance(ConfigLevel.Default);
-            p.StartInfo.Arguments = "-jar " + QuoteArgument(@"D:\Siemens\Teamcenter12\bin\SendToKK.jar") + " " + QuoteArgument(message) + " " + QuoteArgument(recipients)
+            p.StartInfo.Arguments = "-jar " + QuoteArgument(@"D:\KK\SendToKK.jar") + " " + QuoteArgument(message) + " " + QuoteArgument(recipients)
                 + " " + QuoteArgument(projectId) + " " + QuoteArgument(state) + " " + QuoteArgument(config.KKUsr) + " " + QuoteArgument(config.KKPsw);
             p.Start();
             _Logger.LOG_Util.LogInfo("Java " + p.StartInfo.Arguments + "\n");
