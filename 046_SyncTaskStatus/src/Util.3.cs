@@ -461,11 +461,11 @@ namespace SyncTaskStatus
                 string fullBase = System.IO.Path.GetFullPath(baseFolder);
                 // The trailing separator stops a sibling folder sharing the prefix from passing.
                 // Without it, "C:\FILETEMP" would also match "C:\FILETEMPX\a.pdf". The comparison
-                // ignores case, like Windows paths. A base ending in '\' has one already, also under Mono on
-                // Linux, where the code's Windows paths are plain file names.
+                // ignores case, like Windows paths. The separator is the Windows one the paths are written
+                // with, also under Mono on Linux, where they are plain file names.
                 if (!fullBase.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) && !fullBase.EndsWith("\\"))
                 {
-                    fullBase += System.IO.Path.DirectorySeparatorChar;
+                    fullBase += "\\";
                 }
                 string fullPath = System.IO.Path.GetFullPath(filePath);
                 return fullPath.StartsWith(fullBase, StringComparison.OrdinalIgnoreCase);
