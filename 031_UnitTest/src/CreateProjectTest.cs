@@ -5,8 +5,10 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Newtonsoft.Json.Linq;
 using SyncTaskStatus;
 using Teamcenter.ClientX;
+using Teamcenter.Services.Strong.Core;
 using Teamcenter.Services.Strong.Query;
 using Teamcenter.Services.Strong.Query._2007_06.SavedQuery;
+using Teamcenter.Soa.Client.Model;
 
 namespace UnitTest
 {
@@ -64,15 +66,31 @@ namespace UnitTest
                 + "\"FilePath\":\"plm/F202006280183\",\"Parameter\":[{\"FileName\":\"sample.txt\",\"FileId\":\"" + id + "-P1\"}]}]";
         }
 
-        /// <summary>Logs in as admin and counts what the saved query finds.</summary>
+        [TestMethod]
+        public void OtherStatusIsRecordedOnTheProject()
+        {
+            service.CreateProject(Entry("CP-003", "下发", "01_灌装机"));
+            JObject ret = JObject.Parse(service.CreateProject(Entry("CP-003", "关闭", "01_灌装机")));
+            Assert.AreEqual("CP-003项目状态更新成功！", (string)ret["SuccessMessage"], (string)ret["ErrorMessage"]);
+            ModelObject project = Find("项目ID查找项目", "CNID", "CP-003")[0];
+            DataManagementService.getService(Session.getConnection()).GetProperties(new[] { project }, new[] { "project_desc" });
+            Assert.AreEqual("关闭", project.GetProperty("project_desc").StringValue);
+        }
+
         private static int Found(string query, string entry, string value)
+        {
+            return Find(query, entry, value).Length;
+        }
+
+        /// <summary>Logs in as admin and runs the saved query.</summary>
+        private static ModelObject[] Find(string query, string entry, string value)
         {
             new Session(ConfigInfos.CreateInstance().TCUrl).mylogin("admin", "ADMIN_PASSWORD", "", "");
             SavedQueryService queries = SavedQueryService.getService(Session.getConnection());
             foreach (var q in queries.GetSavedQueries().Queries)
                 if (q.Name == query)
-                    return queries.ExecuteSavedQueries(new[] { new SavedQueryInput { Query = q.Query, Entries = new[] { entry }, Values = new[] { value } } }).ArrayOfResults[0].NumOfObjects;
-            return -1;
+                    return queries.ExecuteSavedQueries(new[] { new SavedQueryInput { Query = q.Query, Entries = new[] { entry }, Values = new[] { value } } }).ArrayOfResults[0].Objects;
+            return null;
         }
     }
 }

@@ -174,7 +174,7 @@ namespace SyncTaskStatus
                     }
                     Hashtable attributes = new Hashtable();
                     attributes.Add("project_desc", entry.Status);
-                    string error = ThrowServiceDataError(dmService.SetProperties(new[] { projects[0] }, attributes));
+                    string error = ThrowServiceDataError(dmService.SetDisplayProperties(new[] { projects[0] }, attributes));
                     if (error != "")
                     {
                         return ProjectError(projectData, "项目状态更新错误：" + error);
