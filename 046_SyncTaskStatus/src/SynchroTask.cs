@@ -34,6 +34,8 @@ namespace SyncTaskStatus
 
         public void PrepareQueryFilter()
         {
+            // The first call logs in, so that Util finds the session's connection.
+            SessionFactory.CreateInstance();
             _query = Util.PrepareProjectItemQuery();
         }
 
