@@ -32,6 +32,7 @@ using Teamcenter.Services.Strong.Classification._2007_01.Classification;
 using System.Diagnostics;
 using Teamcenter.Services.Strong.Projectmanagement._2011_06.ScheduleManagement;
 using System.Runtime.Remoting.Messaging;
+using TaskDocument = Teamcenter.Soa.Client.Model.Strong.TaskDocument;
 using ImanQuery = Teamcenter.Soa.Client.Model.Strong.ImanQuery;
 using Teamcenter.Services.Strong.Projectmanagement._2011_06;
 using log4net.Plugin;
