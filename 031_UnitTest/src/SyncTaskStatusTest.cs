@@ -52,6 +52,15 @@ namespace UnitTest
         }
 
         [TestMethod]
+        public void UpdatePropertyWritesTheArrayRemark()
+        {
+            SessionFactory.CreateInstance();
+            string[] remarks = new string[] { "first " + Guid.NewGuid(), "second" };
+            Assert.IsTrue(UpdateProperty.UpdateArrayProperty("eq_item", remarks).Status);
+            CollectionAssert.AreEqual(remarks, UpdateProperty.LoadArrayProperty("eq_item").Result);
+        }
+
+        [TestMethod]
         public void LoggerWritesItsLogFile()
         {
             string line = "logger test " + Guid.NewGuid();
