@@ -23,7 +23,7 @@ namespace UnitTest
         public void CreateReportFilesTheReportHandsItsFileToSOATestAndMailsIt()
         {
             JObject ret = JObject.Parse(service.CreateReport("[{\"FormNumber\":\"KXXFX-100\",\"CustomerName\":\"新客户\",\"ProjectName\":\"新项目\",\"ProductCategory\":\"电机\",\"ProjectFeasibility\":[{\"FileName\":\"报告.pdf\",\"FileId\":\"1001\"}]}]"));
-            Assert.AreEqual(1, (int)ret["Code"]);
+            Assert.AreEqual(1, (int)ret["Code"], (string)ret["Message"]);
             ModelObject report = Login(() => Util.QueryReport("KXXFX-100"));
             Assert.AreEqual("新项目", Prop(report, "hs2_ProjectName").StringValue);
             ModelObject dataset = Prop(report, "IMAN_reference").ModelObjectArrayValue[0];
