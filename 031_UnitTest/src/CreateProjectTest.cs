@@ -25,22 +25,22 @@ namespace UnitTest
         [TestMethod]
         public void IssuedProjectIsCreatedWithItsFoldersAndItemsThenRefusedAsExisting()
         {
-            JObject ret = JObject.Parse(service.CreateProject(Entry("CP-001", "下发", "01_灌装机")));
+            JObject ret = JObject.Parse(service.CreateProject(Entry("CP-001", "下发", "电气部_01_灌装机")));
             Assert.IsTrue((bool)ret["Result"], (string)ret["ErrorMessage"]);
             Assert.AreEqual(1, Found("项目ID查找项目", "CNID", "CP-001"));
             Assert.AreEqual(1, Found("基于文件夹描述查找文件夹", "CNdesc", "灌装机CP-001"));
             Assert.AreEqual(1, Found("通过唯一标识码查找文档", "CNONLYID", "CP-001-P1"));
 
-            ret = JObject.Parse(service.CreateProject(Entry("CP-001", "下发", "01_灌装机")));
+            ret = JObject.Parse(service.CreateProject(Entry("CP-001", "下发", "电气部_01_灌装机")));
             Assert.AreEqual(-1, (int)ret["ErrorCode"]);
             Assert.AreEqual("CP-001项目创建错误,系统中已经存在该ID的项目！", (string)ret["ErrorMessage"]);
         }
 
         [TestMethod]
-        public void ModifiedProjectRevisesItsDocumentAndAddsTheNewDeviceFolder()
+        public void ModifiedProjectRevisesItsDocumentAndAddsTheNewDepartmentsDeviceFolder()
         {
-            service.CreateProject(Entry("CP-002", "下发", "01_灌装机"));
-            JObject ret = JObject.Parse(service.CreateProject(Entry("CP-002", "修改", "02_冻干机")));
+            service.CreateProject(Entry("CP-002", "下发", "电气部_01_灌装机"));
+            JObject ret = JObject.Parse(service.CreateProject(Entry("CP-002", "修改", "机械部_02_冻干机")));
             Assert.AreEqual("CP-002项目更新成功！", (string)ret["SuccessMessage"], (string)ret["ErrorMessage"]);
             Assert.AreEqual(2, Found("通过唯一标识码查找文档", "CNONLYID", "CP-002-P1"));
             Assert.AreEqual(1, Found("基于文件夹描述查找文件夹", "CNdesc", "冻干机CP-002"));
@@ -49,7 +49,7 @@ namespace UnitTest
         [TestMethod]
         public void EmptyProjectIdIsRefusedAndToldOnKK()
         {
-            JObject ret = JObject.Parse(service.CreateProject(Entry("", "下发", "01_灌装机")));
+            JObject ret = JObject.Parse(service.CreateProject(Entry("", "下发", "电气部_01_灌装机")));
             Assert.AreEqual(-1, (int)ret["ErrorCode"]);
             Assert.AreEqual("系统项目不允许项目号为空,请检查项目编号是否填写！", (string)ret["ErrorMessage"]);
             string notice = "From: kkuser\nTo: pm01;PLM-Test;10001;10002;10003\nProject:  下发\n" + ret["ErrorMessage"];
@@ -58,19 +58,22 @@ namespace UnitTest
             StringAssert.Contains(File.ReadAllText("kkbox.txt"), notice);
         }
 
-        /// <summary>A System project of 注射剂事业部 with one device (number_name) of 电气部 and one technical parameter file.</summary>
+        /// <summary>
+        /// A System project 系统项目 of 注射剂事业部 with one device (department_number_name, after the project folder's name as
+        /// updateDeviceFolder finds it: ProjectId + name) and one technical parameter file.
+        /// </summary>
         private static string Entry(string id, string status, string device)
         {
             return "[{\"ProjectId\":\"" + id + "\",\"Name\":\"系统项目\",\"Status\":\"" + status + "\",\"ManagerId\":\"pm01\",\"SysType\":\"System\","
-                + "\"BU\":[\"注射剂事业部\"],\"ExecuteDepart\":[{\"DepartName\":\"电气部\"}],\"EquipmentNumber\":\"" + id + "_电气部_" + device + "\","
+                + "\"BU\":[\"注射剂事业部\"],\"ExecuteDepart\":[{\"DepartName\":\"电气部\"}],\"EquipmentNumber\":\"系统项目_" + device + "\","
                 + "\"FilePath\":\"plm/F202006280183\",\"Parameter\":[{\"FileName\":\"sample.txt\",\"FileId\":\"" + id + "-P1\"}]}]";
         }
 
         [TestMethod]
         public void OtherStatusIsRecordedOnTheProject()
         {
-            service.CreateProject(Entry("CP-003", "下发", "01_灌装机"));
-            JObject ret = JObject.Parse(service.CreateProject(Entry("CP-003", "关闭", "01_灌装机")));
+            service.CreateProject(Entry("CP-003", "下发", "电气部_01_灌装机"));
+            JObject ret = JObject.Parse(service.CreateProject(Entry("CP-003", "关闭", "电气部_01_灌装机")));
             Assert.AreEqual("CP-003项目状态更新成功！", (string)ret["SuccessMessage"], (string)ret["ErrorMessage"]);
             ModelObject project = Find("项目ID查找项目", "CNID", "CP-003")[0];
             DataManagementService.getService(Session.getConnection()).GetProperties(new[] { project }, new[] { "project_desc" });

@@ -22,8 +22,9 @@ namespace SyncTaskStatus
         /// Name), makes usr and the users listed in the setting "&lt;department&gt;Admin" its administrators, then
         /// builds its folder tree with the entry's items and files under the department's root folder (department:
         /// BU[0] of a System project, else the first ExecuteDepart; "冻干机-..." departments through
-        /// CreateFolderAndItemToDGJ). Device folders come from EquipmentNumber, ';'-separated. A failure returns
-        /// ErrorCode -1 and stops.
+        /// CreateFolderAndItemToDGJ). The project folder is named ProjectId + Name; the device folders come from
+        /// EquipmentNumber, ';'-separated "Name_department_number_device" entries (updateDeviceFolder finds the
+        /// project folder by ProjectId + Name + ProjectId). A failure returns ErrorCode -1 and stops.
         /// </summary>
         public static SOLVERIAProjectData CreateProject(string projJsonString, string usr)
         {
