@@ -27,9 +27,9 @@ namespace UnitTest
         {
             JObject ret = JObject.Parse(service.CreateProject(Entry("CP-001", "下发", "电气部_01_灌装机")));
             Assert.IsTrue((bool)ret["Result"], (string)ret["ErrorMessage"]);
-            Assert.AreEqual(1, Found("项目ID查找项目", "CNID", "CP-001"));
-            Assert.AreEqual(1, Found("基于文件夹描述查找文件夹", "CNdesc", "灌装机CP-001"));
-            Assert.AreEqual(1, Found("通过唯一标识码查找文档", "CNONLYID", "CP-001-P1"));
+            Assert.AreEqual(1, Find("项目ID查找项目", "CNID", "CP-001").Length);
+            Assert.AreEqual(1, Find("基于文件夹描述查找文件夹", "CNdesc", "灌装机CP-001").Length);
+            Assert.AreEqual(1, Find("通过唯一标识码查找文档", "CNONLYID", "CP-001-P1").Length);
 
             ret = JObject.Parse(service.CreateProject(Entry("CP-001", "下发", "电气部_01_灌装机")));
             Assert.AreEqual(-1, (int)ret["ErrorCode"]);
@@ -42,8 +42,8 @@ namespace UnitTest
             service.CreateProject(Entry("CP-002", "下发", "电气部_01_灌装机"));
             JObject ret = JObject.Parse(service.CreateProject(Entry("CP-002", "修改", "机械部_02_冻干机")));
             Assert.AreEqual("CP-002项目更新成功！", (string)ret["SuccessMessage"], (string)ret["ErrorMessage"]);
-            Assert.AreEqual(2, Found("通过唯一标识码查找文档", "CNONLYID", "CP-002-P1"));
-            Assert.AreEqual(1, Found("基于文件夹描述查找文件夹", "CNdesc", "冻干机CP-002"));
+            Assert.AreEqual(2, Find("通过唯一标识码查找文档", "CNONLYID", "CP-002-P1").Length);
+            Assert.AreEqual(1, Find("基于文件夹描述查找文件夹", "CNdesc", "冻干机CP-002").Length);
         }
 
         [TestMethod]
@@ -58,17 +58,6 @@ namespace UnitTest
             StringAssert.Contains(File.ReadAllText("kkbox.txt"), notice);
         }
 
-        /// <summary>
-        /// A System project 系统项目 of 注射剂事业部 with one device (department_number_name, after the project folder's name as
-        /// updateDeviceFolder finds it: ProjectId + name) and one technical parameter file.
-        /// </summary>
-        private static string Entry(string id, string status, string device)
-        {
-            return "[{\"ProjectId\":\"" + id + "\",\"Name\":\"系统项目\",\"Status\":\"" + status + "\",\"ManagerId\":\"pm01\",\"SysType\":\"System\","
-                + "\"BU\":[\"注射剂事业部\"],\"ExecuteDepart\":[{\"DepartName\":\"电气部\"}],\"EquipmentNumber\":\"系统项目_" + device + "\","
-                + "\"FilePath\":\"plm/F202006280183\",\"Parameter\":[{\"FileName\":\"sample.txt\",\"FileId\":\"" + id + "-P1\"}]}]";
-        }
-
         [TestMethod]
         public void OtherStatusIsRecordedOnTheProject()
         {
@@ -80,9 +69,15 @@ namespace UnitTest
             Assert.AreEqual("关闭", project.GetProperty("project_desc").StringValue);
         }
 
-        private static int Found(string query, string entry, string value)
+        /// <summary>
+        /// A System project 系统项目 of 注射剂事业部 with one device (department_number_name, after the project folder's name as
+        /// updateDeviceFolder finds it: ProjectId + name) and one technical parameter file.
+        /// </summary>
+        private static string Entry(string id, string status, string device)
         {
-            return Find(query, entry, value).Length;
+            return "[{\"ProjectId\":\"" + id + "\",\"Name\":\"系统项目\",\"Status\":\"" + status + "\",\"ManagerId\":\"pm01\",\"SysType\":\"System\","
+                + "\"BU\":[\"注射剂事业部\"],\"ExecuteDepart\":[{\"DepartName\":\"电气部\"}],\"EquipmentNumber\":\"系统项目_" + device + "\","
+                + "\"FilePath\":\"plm/F202006280183\",\"Parameter\":[{\"FileName\":\"sample.txt\",\"FileId\":\"" + id + "-P1\"}]}]";
         }
 
         /// <summary>Logs in as admin and runs the saved query.</summary>
