@@ -80,6 +80,14 @@ namespace Teamcenter.Soa.Client.Model
                 objConstructorMap["User"] = typeof(Teamcenter.Soa.Client.Model.Strong.User).GetConstructor(argsTypes);
                 objConstructorMap["Variant"] = typeof(Teamcenter.Soa.Client.Model.Strong.Variant).GetConstructor(argsTypes);
                 objConstructorMap["WorkspaceObject"] = typeof(Teamcenter.Soa.Client.Model.Strong.WorkspaceObject).GetConstructor(argsTypes);
+                objConstructorMap["DatasetType"] = typeof(Teamcenter.Soa.Client.Model.Strong.DatasetType).GetConstructor(argsTypes);
+                objConstructorMap["IdContext"] = typeof(Teamcenter.Soa.Client.Model.Strong.IdContext).GetConstructor(argsTypes);
+                objConstructorMap["IdDispRule"] = typeof(Teamcenter.Soa.Client.Model.Strong.IdDispRule).GetConstructor(argsTypes);
+                objConstructorMap["ImanVolume"] = typeof(Teamcenter.Soa.Client.Model.Strong.ImanVolume).GetConstructor(argsTypes);
+                objConstructorMap["ListOfValues"] = typeof(Teamcenter.Soa.Client.Model.Strong.ListOfValues).GetConstructor(argsTypes);
+                objConstructorMap["PSBOMViewRevision"] = typeof(Teamcenter.Soa.Client.Model.Strong.PSBOMViewRevision).GetConstructor(argsTypes);
+                objConstructorMap["TC_WorkContext"] = typeof(Teamcenter.Soa.Client.Model.Strong.TC_WorkContext).GetConstructor(argsTypes);
+                objConstructorMap["TraceLink"] = typeof(Teamcenter.Soa.Client.Model.Strong.TraceLink).GetConstructor(argsTypes);
                 inited = true;
             }
         }
