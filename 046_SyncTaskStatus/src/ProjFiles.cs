@@ -10,7 +10,11 @@ namespace SyncTaskStatus
         }
     }
 
-    public class Clarification
+    /// <summary>
+    /// One file of a project entry (ProjFileEntrty): the file entry types below share these members and differ
+    /// only in the list of the entry they stand in.
+    /// </summary>
+    public class ProjFile
     {
         private string m_FileName;
         public string FileName
@@ -26,131 +30,13 @@ namespace SyncTaskStatus
         }
     }
 
-    public class Urs
-    {
-        private string m_FileName;
-        public string FileName
-        {
-            get { return m_FileName; }
-            set { m_FileName = value; }
-        }
-        private string m_FileId;
-        public string FileId
-        {
-            get { return m_FileId; }
-            set { m_FileId = value; }
-        }
-    }
-
-    public class Parameter
-    {
-        private string m_FileName;
-        public string FileName
-        {
-            get { return m_FileName; }
-            set { m_FileName = value; }
-        }
-        private string m_FileId;
-        public string FileId
-        {
-            get { return m_FileId; }
-            set { m_FileId = value; }
-        }
-    }
-
-    public class Sorkshop
-    {
-        private string m_FileName;
-        public string FileName
-        {
-            get { return m_FileName; }
-            set { m_FileName = value; }
-        }
-        private string m_FileId;
-        public string FileId
-        {
-            get { return m_FileId; }
-            set { m_FileId = value; }
-        }
-    }
-
-    public class Standalone
-    {
-        private string m_FileName;
-        public string FileName
-        {
-            get { return m_FileName; }
-            set { m_FileName = value; }
-        }
-        private string m_FileId;
-        public string FileId
-        {
-            get { return m_FileId; }
-            set { m_FileId = value; }
-        }
-    }
-
-    public class Spareparts
-    {
-        private string m_FileName;
-        public string FileName
-        {
-            get { return m_FileName; }
-            set { m_FileName = value; }
-        }
-        private string m_FileId;
-        public string FileId
-        {
-            get { return m_FileId; }
-            set { m_FileId = value; }
-        }
-    }
-
-    public class Supplementary
-    {
-        private string m_FileName;
-        public string FileName
-        {
-            get { return m_FileName; }
-            set { m_FileName = value; }
-        }
-        private string m_FileId;
-        public string FileId
-        {
-            get { return m_FileId; }
-            set { m_FileId = value; }
-        }
-    }
-
-    public class Assignment
-    {
-        private string m_FileName;
-        public string FileName
-        {
-            get { return m_FileName; }
-            set { m_FileName = value; }
-        }
-        private string m_FileId;
-        public string FileId
-        {
-            get { return m_FileId; }
-            set { m_FileId = value; }
-        }
-    }
-
-    public class OtherFile
-    {
-        private string m_FileName;
-        public string FileName
-        {
-            get { return m_FileName; }
-            set { m_FileName = value; }
-        }
-        private string m_FileId;
-        public string FileId
-        {
-            get { return m_FileId; }
-            set { m_FileId = value; }
-        }
-    }
+    public class Clarification : ProjFile { }
+    public class Urs : ProjFile { }
+    public class Parameter : ProjFile { }
+    public class Sorkshop : ProjFile { }
+    public class Standalone : ProjFile { }
+    public class Spareparts : ProjFile { }
+    public class Supplementary : ProjFile { }
+    public class Assignment : ProjFile { }
+    public class OtherFile : ProjFile { }
 }
