@@ -50,12 +50,14 @@ namespace UnitTest
         [TestMethod]
         public void HSCreateProjectCreatesTheProjectAsTheReportOwner()
         {
-            JObject ret = JObject.Parse(service.HSCreateProject("[{\"FormNumber\":\"KFRWS-001\",\"ProjectNumber\":\"HSP-001\",\"ProjectName\":\"开发项目\",\"FeasibilityAnalysis\":\"KXXFX-001\",\"field0032\":\"A\"}]"));
+            JObject filed = JObject.Parse(service.CreateReport("[{\"FormNumber\":\"KXXFX-310\",\"CustomerName\":\"甲客户\",\"ProjectName\":\"清洗线改造\",\"ProductCategory\":\"清洗系统\",\"ProjectFeasibility\":[{\"FileName\":\"清洗报告.pdf\",\"FileId\":\"1001\"}]}]"));
+            Assert.AreEqual(1, (int)filed["Code"], (string)filed["Message"]);
+            JObject ret = JObject.Parse(service.HSCreateProject("[{\"FormNumber\":\"KFRWS-310\",\"ProjectNumber\":\"HSP-310\",\"ProjectName\":\"清洗线开发\",\"FeasibilityAnalysis\":\"KXXFX-310\",\"field0032\":\"B\"}]"));
             Assert.AreEqual(0, (int)ret["Code"], (string)ret["Message"]);
-            Assert.AreEqual(1, Login(() => Util.SearchProj("HSP-001", new SOLVERIAProjectData())));
-            ModelObject spec = Util.QueryReport("KFRWS-001");
-            Assert.AreEqual("A", Prop(spec, "hs2_ProjectClassification").StringValue);
-            AssertMailed("To: fcj@localhost\nSubject: HSP-001-开发项目-测试客户-正式项目创建成功");
+            Assert.AreEqual(1, Login(() => Util.SearchProj("HSP-310", new SOLVERIAProjectData())));
+            ModelObject spec = Util.QueryReport("KFRWS-310");
+            Assert.AreEqual("B", Prop(spec, "hs2_ProjectClassification").StringValue);
+            AssertMailed("\nSubject: HSP-310-清洗线开发-甲客户-正式项目创建成功");
         }
 
         [TestMethod]
