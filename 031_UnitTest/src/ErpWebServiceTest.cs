@@ -57,7 +57,7 @@ namespace UnitTest
             Assert.AreEqual(1, Login(() => Util.SearchProj("HSP-310", new SOLVERIAProjectData())));
             ModelObject spec = Util.QueryReport("KFRWS-310");
             Assert.AreEqual("B", Prop(spec, "hs2_ProjectClassification").StringValue);
-            AssertMailed("\nSubject: HSP-310-清洗线开发-甲客户-正式项目创建成功");
+            AssertMailed("To: dca@localhost\nSubject: HSP-310-清洗线开发-甲客户-正式项目创建成功");
         }
 
         [TestMethod]

@@ -709,14 +709,14 @@ namespace SyncTaskStatus
         #endregion
         #region 获取可行性分析报告第一个表单编号
         /// <summary>
-        /// 按表单编号查询可行性分析报告，返回其所属用户的显示值“用户名 (ID)”
+        /// 按表单编号查询可行性分析报告，返回其所属用户的显示值“用户名(ID)”
         /// </summary>
         /// <param name="FeasibilityAnalysis">可行性分析报告的表单编号</param>
         /// <returns></returns>
         public static string HSSarchnum(string FeasibilityAnalysis)//可行性分析报告的表单编号
         {
             // Returns the owning user of the first revision whose FormNumber matches, as the
-            // server displays it: "user_name (user_id)". Returns null when the query finds
+            // server displays it: "user_name(user_id)". Returns null when the query finds
             // nothing or owning_user is empty.
             LOG_Util.LogError("进入查询的方法");
             string num = null;

@@ -126,7 +126,7 @@ namespace PlmServer
         public static string Display(Obj o)
         {
             if (o.Get("object_string") != null) return o.Get("object_string");
-            if (IsA(o.Type, "User")) return o.Get("user_name") + " (" + o.Get("user_id") + ")";
+            if (IsA(o.Type, "User")) return o.Get("user_name") + "(" + o.Get("user_id") + ")";
             if (IsA(o.Type, "ItemRevision")) return o.Get("item_id") + "/" + o.Get("item_revision_id") + "-" + o.Get("object_name");
             if (IsA(o.Type, "Item")) return o.Get("item_id") + "-" + o.Get("object_name");
             return o.Get("object_name") ?? o.Get("name") ?? o.Get("project_id") ?? o.Get("query_name") ?? o.Uid;
