@@ -35,6 +35,11 @@ namespace com.teamcenter._ss.client.session
 		/// </summary>
 		private FileInfo mCacheFile;
 
+		/// <summary>
+		/// Records this process wrote and then held control with, most recent last.
+		/// </summary>
+		private System.Collections.ArrayList mHeldSessions = new System.Collections.ArrayList();
+
 		/// <summary> Creates a synchronizer that uses the session lock file in the
 		/// application data directory.
 		/// </summary>
@@ -73,18 +78,35 @@ namespace com.teamcenter._ss.client.session
 		{
 			System.Collections.IList sessions = readSessions();
 			bool gotNext = false;
+			SessionSyncData held = null;
+			int heldIndex = -1;
 			
-			if (sessions.Count > 0)
+			if (mHeldSessions.Count > 0)
 			{
-				// Index 0 is the current holder: either the port 0 record written when the queue
-				// was empty, or the oldest waiter left. The shortened queue is written before
-				// anyone is woken, so the woken process sees itself nearer the head. On an empty
-				// queue the error is logged and an empty file is still written.
-				sessions.RemoveAt(0);
+				held = (SessionSyncData) mHeldSessions[mHeldSessions.Count - 1];
+				mHeldSessions.RemoveAt(mHeldSessions.Count - 1);
+				for (int i = 0; i < sessions.Count; i++)
+				{
+					SessionSyncData own = (SessionSyncData) sessions[i];
+					if (own.getPortNumber() == held.getPortNumber() && own.getTimeStamp() == held.getTimeStamp())
+					{
+						heldIndex = i;
+						break;
+					}
+				}
+			}
+			
+			if (heldIndex >= 0)
+			{
+				// The record this process held control with is removed. The shortened queue is
+				// written before anyone is woken, so the woken process sees itself nearer the
+				// head. If that record is gone the error is logged and nothing else is done.
+				sessions.RemoveAt(heldIndex);
 			}
 			else
 			{
 				com.teamcenter._ss.util.OsUtil.error("No current entry in the TcSS Lock file");
+				return;
 			}
 			
 			// Write the removed session to make sure that the head of the queue is removed
@@ -336,7 +358,8 @@ namespace com.teamcenter._ss.client.session
 			}
 			
 			// Example: now 1000, last live expiry 1030, timeout 60 gives a record expiry of 1090.
-			sessions.Add(new SessionSyncData(portNum, originalTimeStamp + timeout));
+			SessionSyncData ownSession = new SessionSyncData(portNum, originalTimeStamp + timeout);
+			sessions.Add(ownSession);
 			
 			// Write the session records.
 			writeSessions(sessions);
@@ -396,6 +419,10 @@ namespace com.teamcenter._ss.client.session
 				}
 			}
 			// false means control is held: either the queue was empty or this process was woken.
+			if (!timedOut)
+			{
+				mHeldSessions.Add(ownSession);
+			}
 			return timedOut;
 		}
 		
