@@ -185,6 +185,8 @@ namespace com.teamcenter._ss.client.session
 
 				reqParams.Add(AppID);
 
+			if (pseudoAppID != null)
+				reqParams.Add(pseudoAppID);
 			XmlRpcRequest req = new XmlRpcRequest("generateSSOAppToken", reqParams);
 			// Transport failures from invokeTccs are not caught here and reach the caller.
 			XmlRpcResponse resp = TccsUtil.invokeTccs(mTccsLoginURL, req);
@@ -305,6 +307,8 @@ namespace com.teamcenter._ss.client.session
 
 				reqParams.Add(AppID);
 			
+			if (pseudoAppID != null)
+				reqParams.Add(pseudoAppID);
 			XmlRpcRequest req = new XmlRpcRequest("generateSSOTokens", reqParams);
 			//The data is returned in a XML form in a string
 			XmlRpcResponse resp = TccsUtil.invokeTccs(mTccsLoginURL, req);
