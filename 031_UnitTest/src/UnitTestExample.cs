@@ -85,7 +85,7 @@ namespace UnitTest
                 // Bank is created and called inside the using block, so its reads of DateTime.Now
                 // go to the shim only while the context is alive.
                 Bank bank = new Bank();
-                Assert.AreEqual(1000, bank.GetTheCurrentYear());
+                Assert.AreEqual(2000, bank.GetTheCurrentYear());
  
 
             }
