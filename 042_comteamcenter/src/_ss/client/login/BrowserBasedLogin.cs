@@ -77,13 +77,20 @@ namespace com.teamcenter._ss.client.login
                 serverSocket = newServerSocket;
 
                 loginServiceURLLocal = loginServiceURL;
+                String serviceQuery = "";
+                int serviceQueryIndex = loginServiceURLLocal.IndexOf("?");
+                if (serviceQueryIndex >= 0)
+                {
+                    serviceQuery = loginServiceURLLocal.Substring(serviceQueryIndex);
+                    loginServiceURLLocal = loginServiceURLLocal.Substring(0, serviceQueryIndex);
+                }
                 if (!loginServiceURLLocal.EndsWith("/"))
                 {
                     // loginServiceURL must be of the form: protocol://server/../context-root/
                     loginServiceURLLocal = loginServiceURLLocal + "/";
                 }
 
-                loginServiceURLLocal = loginServiceURLLocal + LOGIN_SERVICE_HOME_URI;
+                loginServiceURLLocal = loginServiceURLLocal + LOGIN_SERVICE_HOME_URI + serviceQuery;
                 String args = "loginPort=" + ((IPEndPoint)serverSocket.LocalEndpoint).Port + "&tssv=" + TSS_VERSION;
                 int qsIndex = loginServiceURLLocal.IndexOf("?");
                 if (qsIndex > 0)
