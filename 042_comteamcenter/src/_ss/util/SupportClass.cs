@@ -65,7 +65,7 @@ namespace com.teamcenter._ss.util
 			{
 				ArrayList list = new ArrayList(c);
 				
-				bool dictKeyValue = (c is System.Collections.BitArray || c is System.Collections.Hashtable || c is System.Collections.IDictionary || c is System.Collections.Specialized.NameValueCollection || (list.Count > 0 && list[0] is System.Collections.DictionaryEntry));
+				bool dictKeyValue = (c is System.Collections.Hashtable || c is System.Collections.IDictionary || c is System.Collections.Specialized.NameValueCollection || (list.Count > 0 && list[0] is System.Collections.DictionaryEntry));
 				
 				for (int index = 0; index < list.Count; index++)
 				{
@@ -195,7 +195,9 @@ namespace com.teamcenter._ss.util
 			/// <returns>A new Collection with the same values</returns>
 			public override System.Object Clone()
 			{
-				return (MemberwiseClone());
+				HashSetSupport clone = new HashSetSupport(Count);
+				clone.AddRange(this);
+				return (clone);
 			}
 		}
 
