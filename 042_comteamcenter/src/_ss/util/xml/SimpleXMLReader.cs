@@ -153,6 +153,11 @@ namespace com.teamcenter._ss.util.xml
 						if (c == ((System.Char)'>'))
 						{
 							// Tag Open/Close
+							bool selfClosing = sb.Length > 0 && sb[sb.Length - 1] == '/';
+							if (selfClosing)
+							{
+								sb.Length = sb.Length - 1;
+							}
 							if (tag == null)
 							{
 								tag = sb.ToString();
@@ -160,10 +165,19 @@ namespace com.teamcenter._ss.util.xml
 							sb.Length = 0;
 							tagLevel++;
 							contentHandler.startElement(tag, attrHash);
+							mode = popMode(stack);
+							if (selfClosing)
+							{
+								tagLevel--;
+								if (tagLevel == 0)
+								{
+									mode = DONE;
+								}
+								contentHandler.endElement(tag);
+							}
 
 							tag = null;
 							attrHash = System.Collections.Hashtable.Synchronized(new Hashtable());
-							mode = popMode(stack);
 						} // end if(c == ((char)'>')...
 						else if (System.Char.IsWhiteSpace((System.Char)c))
 						{
@@ -311,6 +325,11 @@ namespace com.teamcenter._ss.util.xml
 							tag = null;
 							attrHash = System.Collections.Hashtable.Synchronized(new Hashtable());
 						} // end if(c == ((char)'>')...
+						else if (c == ((System.Char)'/'))
+						{
+							sb.Append((System.Char)c);
+							mode = OPEN_TAG;
+						}
 						else if (!System.Char.IsWhiteSpace((System.Char)c))
 						{
 							mode = ATTRIBUTE_NAME;
