@@ -81,6 +81,10 @@ namespace com.teamcenter._ss.util.xml
 			{
 				// Construct the object instance
                 mDecodedStruct = newInstance(mStructType, decoded);
+                if (mDecodedStruct == null)
+                {
+                    throw new XMLDecodeException("no constructor of '" + mStructType + "' matches the decoded elements");
+                }
 
             }
 			catch (System.Exception e)
@@ -158,7 +162,7 @@ namespace com.teamcenter._ss.util.xml
 						if (currentParamType.IsArray)
 						{
 							// Make the array param match.
-							if (currentParam.GetType().IsArray)
+							if (!(currentParam is System.Array))
 							{
 								break;
 							}
