@@ -35,10 +35,8 @@ namespace com.teamcenter.ss.client
 			Teamcenter.Net.TcSSProxy.Client.ISSOToken[] tokens = null;
 			try
 			{
-              // An array cast checks the runtime array type, not each element. An array created as
-              // another ISSOToken type throws InvalidCastException, and that exception is not
-              // caught here.
-              tokens = (SSOTokenImpl[]) mSsoSession.generateSSOTokens(appID);
+              // Each returned token is wrapped individually.
+              tokens = wrapTokens(mSsoSession.generateSSOTokens(appID));
 			}
 			catch (SSOConfigurationException e)
 			{
@@ -65,8 +63,8 @@ namespace com.teamcenter.ss.client
 			Teamcenter.Net.TcSSProxy.Client.ISSOToken[] tokens = null;
 			try
 			{
-              // This uses the same array cast as the single-argument overload.
-              tokens = (SSOTokenImpl[]) mSsoSession.generateSSOTokens(appID, pseudoAppID);
+              // This wraps tokens the same way as the single-argument overload.
+              tokens = wrapTokens(mSsoSession.generateSSOTokens(appID, pseudoAppID));
 			}
 			catch (SSOConfigurationException e)
 			{
@@ -87,6 +85,21 @@ namespace com.teamcenter.ss.client
 			return tokens;
 		}
 		
+		/// <summary> Wraps each session token; null stays null.</summary>
+		private static Teamcenter.Net.TcSSProxy.Client.ISSOToken[] wrapTokens(SSOToken[] src)
+		{
+			if (src == null)
+			{
+				return null;
+			}
+			Teamcenter.Net.TcSSProxy.Client.ISSOToken[] wrapped = new SSOTokenImpl[src.Length];
+			for (int i = 0; i < src.Length; i++)
+			{
+				wrapped[i] = (src[i] == null) ? null : new SSOTokenImpl(src[i]);
+			}
+			return wrapped;
+		}
+
 		/// <summary> Returns the SSO application token for this workstation.</summary>
 		public Teamcenter.Net.TcSSProxy.Client.ISSOAppToken generateSSOAppToken(System.String appID)
 		{
