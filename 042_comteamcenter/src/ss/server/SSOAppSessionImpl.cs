@@ -85,10 +85,16 @@ namespace com.teamcenter.ss.server
 
             try
             {
-                // The cast requires the library to return an SSOTokenImpl array. Any other array
-                // type raises InvalidCastException, which none of these catches handle, so it
-                // propagates unwrapped.
-                result = (SSOTokenImpl[])mSsoAppSession.generateSSOTokens(targetAppId, null);
+                // Each token the library returns is wrapped in an SSOTokenImpl.
+                SSOToken[] tokens = mSsoAppSession.generateSSOTokens(targetAppId, null);
+                if (tokens != null)
+                {
+                    result = new Teamcenter.Net.TcSSProxy.Client.ISSOToken[tokens.Length];
+                    for (int i = 0; i < tokens.Length; i++)
+                    {
+                        result[i] = new SSOTokenImpl(tokens[i]);
+                    }
+                }
             }
             catch (SSOInvalidSessionException e)
             {
