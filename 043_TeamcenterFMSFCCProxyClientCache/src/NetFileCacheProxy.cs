@@ -282,6 +282,7 @@ namespace Teamcenter.FMS.FCCProxy.ClientCache
 					ptrtoStr = Marshal.StringToHGlobalAnsi(UIDArray[i]);
 					sbyte* pStr = (sbyte *)ptrtoStr.ToPointer();
 					bstrUIDs[i] = pStr;
+					bstrpPaths[i] = (char*) 0;
 				}
 
 				// Failures are returned as a status code rather than thrown; cb and clientObject
