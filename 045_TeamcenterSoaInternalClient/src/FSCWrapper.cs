@@ -402,7 +402,7 @@ namespace Teamcenter.Soa.Internal.Client
             String bigTicket = null;
             // An unknown key is logged to the console and otherwise ignored, so unregistering the
             // same ticket twice does not throw.
-            if (!ticketMap.ContainsKey(ticket))
+            if (!ticketMap.ContainsKey(ticket) && !ticketMap.ContainsValue(ticket))
             {
                 System.Console.WriteLine("FSCWrapper: unregistered ticket: " + ticket);
                 return;
@@ -410,7 +410,7 @@ namespace Teamcenter.Soa.Internal.Client
             
             foreach (DictionaryEntry entry in ticketMap)
             {
-                if (entry.Value.Equals(ticket) || entry.Key.Equals(ticket))
+                if (entry.Value.Equals(ticket) || String.Equals((String)entry.Key, ticket, StringComparison.OrdinalIgnoreCase))
                 {
                     bigTicket = (String)entry.Key;
                     break;
