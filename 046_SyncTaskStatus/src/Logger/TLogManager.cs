@@ -65,7 +65,8 @@ namespace SyncTaskStatus.Logger
                     // All managers share the default repository's root, so the last State
                     // assignment from any manager sets the level for the process. OldLevel starts
                     // at All, so switching on without an earlier off sets the root to All.
-                    OldLevel = ((log4net.Repository.Hierarchy.Hierarchy)log4net.LogManager.GetRepository()).Root.Level;
+                    if (((log4net.Repository.Hierarchy.Hierarchy)log4net.LogManager.GetRepository()).Root.Level != log4net.Core.Level.Off)
+                        OldLevel = ((log4net.Repository.Hierarchy.Hierarchy)log4net.LogManager.GetRepository()).Root.Level;
                     ((log4net.Repository.Hierarchy.Hierarchy)log4net.LogManager.GetRepository()).Root.Level = log4net.Core.Level.Off;
                 }
                 else
@@ -184,12 +185,12 @@ namespace SyncTaskStatus.Logger
         /** 创建实例 */
         public static TLogManager Create(string logDir)
         {
-            // State is assigned before ConfigPath, and the ConfigPath setter runs Configure, so
+            // ConfigPath is assigned before State, and the ConfigPath setter runs Configure, so
             // the file is loaded during creation.
             return new TLogManager()
             {
-                State = GlobalState,
-                ConfigPath = logDir
+                ConfigPath = logDir,
+                State = GlobalState
             };
         }
 
