@@ -457,12 +457,12 @@ namespace SyncTaskStatus
                 ExecuteSavedQueriesResponse reps1 = queryService.ExecuteSavedQueries(inputs);
                 ThrowServiceDataError(reps1.ServiceData);
                 SavedQueryResults result1 = reps1.ArrayOfResults[0];
-                grouMember = result1.Objects;
-                LOG_Util.LogInfo("查询的产品类别文件夹的长度为" + grouMember.Length.ToString() + "\n");
+                ModelObject[] categoryFolders = result1.Objects;
+                LOG_Util.LogInfo("查询的产品类别文件夹的长度为" + categoryFolders.Length.ToString() + "\n");
                 ModelObject KHMC_L1 = null;
-                if (grouMember.Length != 0)
+                if (categoryFolders.Length != 0)
                 {
-                    KHMC_L1 = grouMember[0];
+                    KHMC_L1 = categoryFolders[0];
                 }
                 /*
                  * 如果不存在则创建文件夹
