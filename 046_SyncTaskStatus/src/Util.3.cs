@@ -83,6 +83,14 @@ namespace SyncTaskStatus
             try
             {
                 ItemRevision itemRevision = KXXBG as ItemRevision;
+                //加载ITEM对象属性
+                dmService.GetProperties(new ModelObject[]
+                {
+                    itemRevision
+                }, new string[]
+                {
+                    "items_tag"
+                });
                 ModelObject item = itemRevision.Items_tag;
                 ProjectLevelSecurityService serrvice = ProjectLevelSecurityService.getService(Session.getConnection());
                 Teamcenter.Services.Strong.Core._2007_09.ProjectLevelSecurity.AssignedOrRemovedObjects[] objects = new Teamcenter.Services.Strong.Core._2007_09.ProjectLevelSecurity.AssignedOrRemovedObjects[1];
