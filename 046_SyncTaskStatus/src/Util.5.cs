@@ -158,8 +158,8 @@ namespace SyncTaskStatus
 
                 LOG_Util.LogInfo("当前部门为：" + department + "\n");
                 // department must equal one of the three strings exactly. For any other value no
-                // project folder is created, and folder_owner is still null when the relation and
-                // the project assignment below run.
+                // project folder is created, and with folder_owner still null an error is returned
+                // before the relation and the project assignment below.
                 if ("冻干机-冻干机".Equals(department)) //总厂接口中定义的“冻干机”与这里面的“冻干机总厂”相冲突
                 {
                     //创建整体结构   
@@ -194,9 +194,9 @@ namespace SyncTaskStatus
 
 
                     // The tests run in order on str2, and the first match decides. A second
-                    // segment containing A, B or Q is filed there before the whole-name tests for
-                    // "Q-A" and "G-A-FW" are reached. Anything not matched by the earlier tests is
-                    // filed under the G-A category.
+                    // segment containing A or B, or Q outside a "Q-A" name, is filed there before
+                    // the whole-name tests for "Q-A" and "G-A-FW" are reached. Anything not matched
+                    // by the earlier tests is filed under the G-A category.
                     if (str2.Contains("A"))
                     {
                         //获取“基于文件夹描述查找文件夹”查询
@@ -244,7 +244,7 @@ namespace SyncTaskStatus
 
                         folder_owner = CreateFolder(mos1[0], "Folder", topName, projectID, null);
                     }
-                    else if (str2.Contains("Q"))
+                    else if (str2.Contains("Q") && !topName.Contains("Q-A"))
                     {
                         //获取“基于文件夹描述查找文件夹”查询
                         ModelObject[] mos2 = null;
@@ -509,6 +509,15 @@ namespace SyncTaskStatus
 
                         folder_owner = CreateFolder(mos15[0], "Folder", topName, projectID, null);
                     }
+                }
+
+                if (folder_owner == null)
+                {
+                    result.ErrorCode = -1;
+                    result.Result = false;
+                    result.ErrorMessage = string.Format("未找到部门[{0}]和项目[{1}]对应的类别文件夹！", department, topName);
+                    LOG_Util.LogError(result.ErrorMessage + "\n");
+                    return result;
                 }
 
                 //建立项目文件夹和部门文件夹的关系
