@@ -500,6 +500,14 @@ namespace SyncTaskStatus
 
                         if (obj3.Length == 0)
                         {
+                            if (objs1.Length == 0)
+                            {
+                                result.ErrorCode = -1;
+                                result.Result = false;
+                                result.ErrorMessage = "未找到描述为【" + projectId + dFolder.Split('_')[0] + projectId + "】的系统方案文件夹！";
+                                LOG_Util.LogError(result.ErrorMessage + "\n");
+                                return result;
+                            }
                             obj3 = new ModelObject[1];
                             //默认的文件夹类型 projectId是唯一id
                             obj3[0] = CreateFolder(objs1[0] as ModelObject, "Folder", dep, projectId, null);
