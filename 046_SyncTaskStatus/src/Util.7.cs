@@ -369,6 +369,7 @@ namespace SyncTaskStatus
                     server.Status = false;
                     server.Message = string.Format("转换对象[ClassPropData]失败JSON{0}", propJson);
                     propList = null;
+                    return server;
                 }
             }
             ModelObject[] objs = loadObjects(new string[] { revPUID }, DataManagementService.getService(Session.getConnection()));
@@ -384,7 +385,7 @@ namespace SyncTaskStatus
             if (!(objs[0] is ItemRevision))
             {
                 Logger.TDefaultLogger.CreateInstance().LogAgent.ErrorFormat(string.Format("对象PID转换REV失败{0}", revPUID));
-                server.Status = true;
+                server.Status = false;
                 server.Message = string.Format("对象PID转换REV失败{0}", revPUID);
                 return server;
             }
@@ -574,6 +575,7 @@ namespace SyncTaskStatus
                     server.Status = false;
                     server.Message = string.Format("转换对象[ClassPropData]失败JSON{0}", propJson);
                     propList = null;
+                    return server;
                 }
             }
             ModelObject[] objs = loadObjects(new string[] { revPUID }, DataManagementService.getService(Session.getConnection()));
@@ -592,7 +594,7 @@ namespace SyncTaskStatus
             if (!(objs[0] is ItemRevision))
             {
                 Logger.TDefaultLogger.CreateInstance().LogAgent.ErrorFormat(string.Format("对象PID转换REV失败{0}", revPUID));
-                server.Status = true;
+                server.Status = false;
                 server.Message = string.Format("对象PID转换REV失败{0}", revPUID);
                 return server;
             }
