@@ -468,8 +468,10 @@ namespace SyncTaskStatus
             p.StartInfo.RedirectStandardError = true;
             //不显示程序窗口
             p.StartInfo.CreateNoWindow = true;
+            p.ErrorDataReceived += (s, args) => { if (args.Data != null) _Logger.LOG_Util.LogError(args.Data); };
             //启动程序
             p.Start();
+            p.BeginErrorReadLine();
             //向cmd窗口发送输入信息
             _Logger.LOG_Util.LogInfo(@"java -jar " + @"D:\Siemens\web\bin" + @"\SOATest.jar " + "\"" + pathString + "\"" + " &exit" + "\n");
             // "&exit" ends cmd after java returns, which lets the output read below finish.
@@ -571,8 +573,10 @@ namespace SyncTaskStatus
                 p.StartInfo.RedirectStandardError = true;
                 //不显示程序窗口
                 p.StartInfo.CreateNoWindow = true;
+                p.ErrorDataReceived += (s, args) => { if (args.Data != null) _Logger.LOG_Util.LogError(args.Data); };
                 //启动程序
                 p.Start();
+                p.BeginErrorReadLine();
                 //向cmd窗口发送输入信息
                 _Logger.LOG_Util.LogInfo(@"java -jar " + @"D:\Siemens\WebRoot\web\bin" + @"\SOATest.jar " + pathString + " &exit" + "\n");
                 p.StandardInput.WriteLine(@"java -jar D:\Siemens\WebRoot\web\bin\SOATest.jar " + pathString + " &exit");
@@ -628,9 +632,13 @@ namespace SyncTaskStatus
             p.OutputDataReceived += new DataReceivedEventHandler(p_OutputDataReceived);
             p.ErrorDataReceived += new DataReceivedEventHandler(p_ErrorDataReceived);
             p.Start();
+            p.BeginOutputReadLine();
+            p.BeginErrorReadLine();
             _Logger.LOG_Util.LogInfo("Java " + p.StartInfo.Arguments + "\n");
             
             p.StandardInput.AutoFlush = true;
+            p.Exited += (s, args) => { Process proc = (Process)s; proc.WaitForExit(); proc.Dispose(); };
+            p.EnableRaisingEvents = true;
             // Returns as soon as the process starts. The mail is sent, or fails, with no result
             // reported back here.
             return string.Empty;
@@ -664,10 +672,14 @@ namespace SyncTaskStatus
             }
             p.StartInfo.Arguments = "-jar " + QuoteArgument(@"D:\Siemens\Teamcenter12\bin\SendToEmail.jar") + " " + QuoteArgument(theme) + " " + QuoteArgument(user_mail) + " " + QuoteArgument(job_name) + " " + QuoteArgument(usr_addrss);
             p.Start();
+            p.BeginOutputReadLine();
+            p.BeginErrorReadLine();
 
             _Logger.LOG_Util.LogInfo("Java " + p.StartInfo.Arguments + "\n");
 
             p.StandardInput.AutoFlush = true;
+            p.Exited += (s, args) => { Process proc = (Process)s; proc.WaitForExit(); proc.Dispose(); };
+            p.EnableRaisingEvents = true;
             return string.Empty;
         }
 
