@@ -139,6 +139,13 @@ namespace SyncTaskStatus
 
                 // Only the first match is used, and objects[0] requires at least one result. The
                 // "as" cast gives null when that result is not a User.
+                if (objects.Length == 0)
+                {
+                    resultData.Code = 2;
+                    resultData.Message = string.Format("系统中没有找到人员{0}！", memberID);
+                    LOG_Util.LogError(resultData.Message + "\n");
+                    return null;
+                }
                 resMember = objects[0] as User;
             }
             catch (ServiceException e)
@@ -222,6 +229,14 @@ namespace SyncTaskStatus
 
                 // Only the first match is used, and objects[0] requires at least one result. The
                 // "as" cast gives null when that result is not a User.
+                if (objects.Length == 0)
+                {
+                    resultData.ErrorCode = -1;
+                    resultData.Result = false;
+                    resultData.ErrorMessage = string.Format("系统中没有找到人员{0}！", memberID);
+                    LOG_Util.LogError(resultData.ErrorMessage + "\n");
+                    return null;
+                }
                 resMember = objects[0] as User;
             }
             catch (ServiceException e)
