@@ -79,7 +79,7 @@ namespace IntegrationService.ERP
             }
             catch (Exception ex)
             {
-                puid = sql;
+                puid = null;
                 if (conn.State == ConnectionState.Open)
                     conn.Close();
             }
