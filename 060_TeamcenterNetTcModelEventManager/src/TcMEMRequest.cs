@@ -458,7 +458,7 @@ namespace Teamcenter.Net.TcModelEventManager.Client
                 } 
                 catch (Exception) 
                 {
-                    new TcMEMProtocolException(-1, tcmemMsgLocalizer.tcmemexception_stream);
+                    throw new TcMEMProtocolException(-1, tcmemMsgLocalizer.tcmemexception_stream);
                 }
                 if (len > 0) 
                 {
@@ -549,6 +549,10 @@ namespace Teamcenter.Net.TcModelEventManager.Client
                         if (tcmemRc == TcMEMRequest.TCMEM_SEND_BODY) 
                         {
                             tcmemRc = SendBody();
+                        }
+                        else
+                        {
+                            ThrowTcMemNetBindingException(ERR_TCMEMCP_SEQUENCE);
                         }
                       }					
                 }
