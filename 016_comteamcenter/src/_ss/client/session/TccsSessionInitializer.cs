@@ -74,9 +74,13 @@ namespace com.teamcenter._ss.client.session
         }
         public virtual void setLoginURL(String ssoLoginURL)
         {
-            // "base" and "base/" both become "base/weblogin/sso_token_request?noHTML&tssv=9.1". A
-            // null URL throws NullReferenceException here.
-            var temp = ssoLoginURL + (ssoLoginURL.EndsWith("/") ? "" : "/") + AGENT_SERVICE_FRAGMENT + QUERY_STRING;
+            // "base" and "base/" both become "base/weblogin/sso_token_request?noHTML&tssv=9.1", and
+            // "base?x=y" keeps its query after it: "...&tssv=9.1&x=y". A null URL throws
+            // NullReferenceException here.
+            int q = ssoLoginURL.IndexOf("?");
+            var baseURL = (q < 0) ? ssoLoginURL : ssoLoginURL.Substring(0, q);
+            var query = (q < 0) ? "" : "&" + ssoLoginURL.Substring(q + 1);
+            var temp = baseURL + (baseURL.EndsWith("/") ? "" : "/") + AGENT_SERVICE_FRAGMENT + QUERY_STRING + query;
             mTccsLoginURL = temp;
         }
         /// <summary> Starts a new session, tries to obtain SSO tokens through {@link InitialLoginHandler}
