@@ -73,6 +73,17 @@ namespace UnitTest
         }
 
         [TestMethod]
+        public void SendToClassRefusesJsonThatDoesNotParseAndAnObjectThatIsNoRevision()
+        {
+            JObject bad = JObject.Parse(service.SendToClass("kxx_rev", "ICM010101", "{not json"));
+            Assert.IsFalse((bool)bad["Status"]);
+            StringAssert.StartsWith((string)bad["Message"], "转换对象[ClassPropData]失败JSON");
+            JObject item = JObject.Parse(service.SendToClass("kxx_item", "ICM010101", "[]"));
+            Assert.IsFalse((bool)item["Status"]);
+            Assert.AreEqual("对象PID转换REV失败kxx_item", (string)item["Message"]);
+        }
+
+        [TestMethod]
         public void DeleteClassOfAnUnknownObjectSaysSo()
         {
             JObject ret = JObject.Parse(service.DeleteClass("no-such-uid"));
