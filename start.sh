@@ -1,13 +1,13 @@
 #!/usr/bin/env bash
 # Builds the web service and the stand-ins, starts the stand-ins (PLM server, OA server, FTP; the jars, cmd.exe and
-# Java stand-ins are laid out in run/), hosts 055_IntegrationServiceERP/src with mono-fastcgi-server4 behind nginx on
-# 127.0.0.1, prints the service URL and runs until Ctrl-C. The ports match 055_IntegrationServiceERP/src/Web.config.
+# Java stand-ins are laid out in run/), hosts IntegrationServiceERP/src with mono-fastcgi-server4 behind nginx on
+# 127.0.0.1, prints the service URL and runs until Ctrl-C. The ports match IntegrationServiceERP/src/Web.config.
 set -euo pipefail
 cd "$(dirname "$0")"
 ROOT=$(pwd) RUN=$(pwd)/run PORT=${PORT:-8080}
 command -v fastcgi-mono-server4 >/dev/null && command -v nginx >/dev/null && [ -d /usr/lib/python3/dist-packages/pyftpdlib ] ||
   apt-get install -y -qq mono-fastcgi-server4 nginx python3-pyftpdlib default-jdk-headless >/dev/null
-dotnet build -v q -nologo 055_IntegrationServiceERP/IntegrationServiceERP.csproj
+dotnet build -v q -nologo IntegrationServiceERP/IntegrationServiceERP.csproj
 dotnet build -v q -nologo stubs/PlmServer/PlmServer.csproj
 # the run folder is the host's working directory: the code's Windows paths (C:\FILETEMP\..., D:\...\SOATest.jar) are
 # file names there
@@ -32,7 +32,7 @@ http {
   server {
     listen 127.0.0.1:$PORT;
     location / {
-      root $ROOT/055_IntegrationServiceERP/src;
+      root $ROOT/IntegrationServiceERP/src;
       fastcgi_pass 127.0.0.1:9000;
       include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO "";
@@ -41,7 +41,7 @@ http {
   }
 }
 EOF
-(cd "$RUN" && exec fastcgi-mono-server4 /applications=/:"$ROOT/055_IntegrationServiceERP/src" /socket=tcp:127.0.0.1:9000 \
+(cd "$RUN" && exec fastcgi-mono-server4 /applications=/:"$ROOT/IntegrationServiceERP/src" /socket=tcp:127.0.0.1:9000 \
   >"$RUN/fastcgi.log" 2>&1) &
 nginx -c "$RUN/nginx.conf" &
 echo "ERP web service: http://127.0.0.1:$PORT/ERPService.asmx (Ctrl-C stops it; logs in $RUN)"

@@ -10,10 +10,10 @@ RUN=$(mkdir -p "$1" && cd "$1" && pwd)
 rm -rf "$RUN/oracle" "$RUN/ftp" "$RUN/mailbox.txt" "$RUN/kkbox.txt" "$RUN/soatest.txt"
 cp -r "$STUBS/ftp" "$RUN/ftp"
 mkdir "$RUN/oracle" && (cd "$RUN/oracle" && python3 -c 'import sqlite3,sys; sqlite3.connect(":memory:").executescript(sys.stdin.read())' < "$STUBS/oracle/seed.sql")
-# The jars are laid out under the paths the code names (046's @"X:\...\Name.jar" literals); java splits its class
+# The jars are laid out under the paths the code names (SyncTaskStatus's @"X:\...\Name.jar" literals); java splits its class
 # path on ':', so "D:\x.jar" is read as "D" and "\x.jar": both names are laid out.
 B=$(mktemp -d) && javac -d "$B" "$STUBS/jars/Jars.java" &&
-grep -ohE '[A-Z]:\\[^ "]+\.jar' "$STUBS"/../046_SyncTaskStatus/src/*.cs | sort -u | while read -r j; do
+grep -ohE '[A-Z]:\\[^ "]+\.jar' "$STUBS"/../SyncTaskStatus/src/*.cs | sort -u | while read -r j; do
   n=${j##*\\}; (cd "$B" && jar cfe "$RUN/$j" "${n%.jar}" *.class) && cp "$RUN/$j" "$RUN/${j#?:}"
 done
 rm -rf "$B"

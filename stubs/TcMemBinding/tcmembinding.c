@@ -1,4 +1,4 @@
-/* Stand-in for the native model event manager binding TcMemBindingv100.dll that 060's TcMEMRequest
+/* Stand-in for the native model event manager binding TcMemBindingv100.dll that TcMemNetBinding's TcMEMRequest
  * P/Invokes (mapped by TcMemNetBinding.dll.config). The manager itself lives in this library: it keeps
  * the clients registered per server id and their pending events in memory, for the process.
  * A request is: header lines "Name=Value" ending with NUL (TcMem_SendNoAck), EOF, then the body in
