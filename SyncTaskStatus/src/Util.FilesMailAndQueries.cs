@@ -208,12 +208,14 @@ namespace SyncTaskStatus
 
         public static string HSPost()
         {
-            // Logs in with fixed credentials and returns the "id" field of the JSON reply as the
-            // token. Nothing here is caught, so network and parse errors reach the caller.
+            // Logs in with the account of the settings OAUser / OAPassword / OALoginName and returns
+            // the "id" field of the JSON reply as the token. Nothing here is caught, so network and
+            // parse errors reach the caller.
             string token = "";
             string resultValue = "";
             string url = "http://" + ConfigInfos.CreateInstance(ConfigLevel.Default).getAppSettingValue("OAServer") + "/seeyon/rest/token";
-            string requestContent = "{ \"userName\": \"sync_user\",\"password\": \"<PASSWORD>\",\"loginName\": \"sync_login\"}";
+            ConfigInfos config = ConfigInfos.CreateInstance(ConfigLevel.Default);
+            string requestContent = Newtonsoft.Json.JsonConvert.SerializeObject(new { userName = config.getAppSettingValue("OAUser"), password = config.getAppSettingValue("OAPassword"), loginName = config.getAppSettingValue("OALoginName") });
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);//创建一个请求实例
             request.Method = "POST";//设置为POST方式的请求
             request.ContentType = "application/json";
