@@ -322,7 +322,7 @@ public string CreateProject(string projJsonString)
             {
                 _Logger.LOG_Util.LogInfo("系统方案最终用户名使用默认用户！");
                 string bu = "";
-                if ((entry.BU != null) || (entry.BU.Count == 1))
+                if ((entry.BU != null) && (entry.BU.Count > 0))
                 {
                     bu = entry.BU[0];
 
@@ -399,7 +399,7 @@ public string CreateProject(string projJsonString)
             }
             else
             {
-                if ((entry.ExecuteDepart != null) && (entry.ExecuteDepart[0] != null) && (entry.ExecuteDepart[0].DepartName != null) && (!Util.getUsr(entry.ExecuteDepart[0].DepartName).Equals("error")))
+                if ((entry.ExecuteDepart != null) && (entry.ExecuteDepart.Count > 0) && (entry.ExecuteDepart[0] != null) && (entry.ExecuteDepart[0].DepartName != null) && (!Util.getUsr(entry.ExecuteDepart[0].DepartName).Equals("error")))
                 {
                     _Logger.LOG_Util.LogInfo("单机设备最终用户名使用默认用户！");
                     ADuser = Util.getUsr(entry.ExecuteDepart[0].DepartName);
@@ -451,7 +451,7 @@ public string CreateProject(string projJsonString)
             {
                 _Logger.LOG_Util.LogInfo("系统方案最终用户名使用默认用户！");
                 string bu = "";
-                if ((entry.BU != null) || (entry.BU.Count == 1))
+                if ((entry.BU != null) && (entry.BU.Count > 0))
                 {
                     bu = entry.BU[0];
 
@@ -491,6 +491,11 @@ public string CreateProject(string projJsonString)
                         ADuser = Util.getUsr("原料药事业部");
                         adminPassword = Util.getPsw(ADuser + "_PSW");
                     }
+                    else if ("制药工程事业部".Equals(bu))
+                    {
+                        ADuser = Util.getUsr("制药工程事业部");
+                        adminPassword = Util.getPsw(ADuser + "_PSW");
+                    }
                     else if ("东富龙医疗".Equals(bu))
                     {
                         ADuser = Util.getUsr("东富龙医疗");
@@ -503,7 +508,6 @@ public string CreateProject(string projJsonString)
                         projRet.ErrorCode = -1;
                         projRet.ErrorMessage = String.Format("系统项目部门下拉选择错误【" + bu + "】,请检查部门是否选择正确！如选择正确请联系PLM管理员修改产品部！");
                         _Logger.LOG_Util.LogInfo(projRet.ErrorMessage);
-                        session.logout();
 
                         emailAndFrom.Append(";");
                         emailAndFrom.Append("PLM-Test");
@@ -520,7 +524,7 @@ public string CreateProject(string projJsonString)
             }
             else
             {
-                if ((entry.ExecuteDepart != null) && (entry.ExecuteDepart[0] != null) && (entry.ExecuteDepart[0].DepartName != null) && (!Util.getUsr(entry.ExecuteDepart[0].DepartName).Equals("error")))
+                if ((entry.ExecuteDepart != null) && (entry.ExecuteDepart.Count > 0) && (entry.ExecuteDepart[0] != null) && (entry.ExecuteDepart[0].DepartName != null) && (!Util.getUsr(entry.ExecuteDepart[0].DepartName).Equals("error")))
                 {
                     if ("分装机-西林瓶联动线".Equals(entry.ExecuteDepart[0].DepartName) || "分装机-安瓿瓶联动线".Equals(entry.ExecuteDepart[0].DepartName)
                         || "分装机-粉末分装".Equals(entry.ExecuteDepart[0].DepartName) || "分装机-口服液联动线".Equals(entry.ExecuteDepart[0].DepartName)
@@ -554,12 +558,10 @@ public string CreateProject(string projJsonString)
                     adminPassword = Util.getPsw(ADuser); //临时更改
                     session.mylogin(ADuser, adminPassword, "Project Administration", "");
                     projRet = Util.CreateProject(projJsonString, ADuser);
-                    session.logout();
                     _Logger.LOG_Util.LogInfo("3333333");
                     projRet.ProjUID = id;
 
-                    projRet.Result = false;
-                    projRet.ErrorCode = -1;
+                    projRet.Result = (projRet.ErrorCode != -1);
                     projRet.ErrorMessage = String.Format(id + "此为单机设备，产品部门不能为空！");
                     _Logger.LOG_Util.LogInfo(projRet.ErrorMessage);
                     session.logout();
@@ -577,12 +579,12 @@ public string CreateProject(string projJsonString)
                 }
 
             }
-            session.mylogin(ADuser, adminPassword, "Project Administration", "");
+            user = session.mylogin(ADuser, adminPassword, "Project Administration", "");
         }
         _Logger.LOG_Util.LogInfo("123132123");
         _Logger.LOG_Util.LogInfo("最终用户名" + ADuser);
         _Logger.LOG_Util.LogInfo("最终密码******");
-        if (("".Equals(ADuser)) || ("".Equals(adminPassword)) || (ADuser == null) || (adminPassword == null))
+        if ((user == null) || ("".Equals(ADuser)) || ("".Equals(adminPassword)) || (ADuser == null) || (adminPassword == null))
         {
             // OA也没有，系统也没有
             projRet.ProjUID = id;
@@ -619,7 +621,7 @@ public string CreateProject(string projJsonString)
                 return JavaScriptConvert.SerializeObject(projRet);
             }
 
-            if ((idNum > 0) && ( idNum2>0))
+            if ((idNum > 0) || ( idNum2>0))
             {
                 try
                 {

@@ -44,6 +44,32 @@ namespace UnitTest
             Assert.AreEqual("CP-002项目更新成功！", (string)ret["SuccessMessage"], (string)ret["ErrorMessage"]);
             Assert.AreEqual(2, Find("通过唯一标识码查找文档", "CNONLYID", "CP-002-P1").Length);
             Assert.AreEqual(1, Find("基于文件夹描述查找文件夹", "CNdesc", "冻干机CP-002").Length);
+
+            service.CreateProject(Entry("CP-004", "下发", "电气部_01_灌装机"));
+            ret = JObject.Parse(service.CreateProject(Entry("CP-004", "修改", "电气部_01_灌装机")));
+            Assert.AreEqual("CP-004项目更新成功！", (string)ret["SuccessMessage"], (string)ret["ErrorMessage"]);
+            Assert.AreEqual(1, Find("项目ID查找项目", "CNID", "CP-004").Length);
+        }
+
+        [TestMethod]
+        public void ManagerWithoutAUsableAccountFallsBackToTheDepartmentsAccount()
+        {
+            JObject ret = JObject.Parse(service.CreateProject(Entry("CP-005", "下发", "电气部_01_灌装机").Replace("pm01", "pm00").Replace("\"BU\":[\"注射剂事业部\"],", "")));
+            Assert.AreEqual("无部门默认用户！请联系PLM管理员", (string)ret["ErrorMessage"]);
+            ret = JObject.Parse(service.CreateProject(Entry("CP-005", "下发", "电气部_01_灌装机").Replace("pm01", "nobody").Replace("\"BU\":[\"注射剂事业部\"],", "")));
+            Assert.AreEqual("无部门默认用户！请联系PLM管理员", (string)ret["ErrorMessage"]);
+            ret = JObject.Parse(service.CreateProject(Entry("CP-005", "下发", "电气部_01_灌装机").Replace("pm01", "nobody").Replace("注射剂事业部", "未知部门")));
+            StringAssert.StartsWith((string)ret["ErrorMessage"], "系统项目部门下拉选择错误【未知部门】");
+            ret = JObject.Parse(service.CreateProject(Entry("CP-005", "下发", "电气部_01_灌装机").Replace("pm01", "pm00").Replace("\"System\"", "\"Standalone\"").Replace("[{\"DepartName\":\"电气部\"}]", "[]")));
+            Assert.AreEqual("CP-005此为单机设备，产品部门不能为空！", (string)ret["ErrorMessage"]);
+
+            ret = JObject.Parse(service.CreateProject(Entry("CP-006", "下发", "电气部_01_灌装机").Replace("pm01", "nobody").Replace("注射剂事业部", "制药工程事业部")));
+            Assert.IsTrue((bool)ret["Result"], (string)ret["ErrorMessage"]);
+            Assert.AreEqual(1, Find("项目ID查找项目", "CNID", "CP-006").Length);
+
+            ret = JObject.Parse(service.CreateProject(Entry("CP-007", "下发", "电气部_01_灌装机").Replace("pm01", "nobody").Replace("\"System\"", "\"Standalone\"").Replace("\"DepartName\":\"电气部\"", "\"DepartName\":\"注射剂事业部\"")));
+            Assert.IsTrue((bool)ret["Result"], (string)ret["ErrorMessage"]);
+            Assert.AreEqual(1, Find("项目ID查找项目", "CNID", "CP-007").Length);
         }
 
         [TestMethod]
