@@ -89,8 +89,11 @@ namespace SyncTaskStatus
             DataManagementService DMservice = DataManagementService.getService(Session.getConnection());
             try
             {
+                // topItem goes into the home folder of the user memUID, as CreateFolderAndItem files its top folder.
+                User member = getMember(memUID, new SOLVERIAProjectData());
+                DMservice.GetProperties(new ModelObject[] { member }, new string[] { "home_folder" });
                 Teamcenter.Services.Strong.Core._2006_03.DataManagement.Relationship[] Createrelation = new Teamcenter.Services.Strong.Core._2006_03.DataManagement.Relationship[1] { 
-                    new Teamcenter.Services.Strong.Core._2006_03.DataManagement.Relationship { ClientId = "", SecondaryObject = topItem, RelationType = "contents", UserData = null } };
+                    new Teamcenter.Services.Strong.Core._2006_03.DataManagement.Relationship { ClientId = "", PrimaryObject = member.GetProperty("home_folder").ModelObjectValue, SecondaryObject = topItem, RelationType = "contents", UserData = null } };
                 Teamcenter.Services.Strong.Core._2006_03.DataManagement.CreateRelationsResponse CRR = DMservice.CreateRelations(Createrelation);
                 ProjectLevelSecurityService PLService = ProjectLevelSecurityService.getService(Session.getConnection());
                 AssignedOrRemovedObjects[] assignedObjects = new AssignedOrRemovedObjects[1];

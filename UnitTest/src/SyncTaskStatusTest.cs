@@ -79,6 +79,17 @@ namespace UnitTest
         }
 
         [TestMethod]
+        public void HSCreateFolderAndItemFilesTheItemInTheUsersHomeFolder()
+        {
+            SessionFactory.CreateInstance();
+            ModelObject item = Load("eq_item");
+            Assert.AreEqual(0, Util.HSCreateFolderAndItem("admin", item, (Teamcenter.Soa.Client.Model.Strong.TC_Project)Load("prj_test")).Code);
+            ModelObject home = Load("home_admin");
+            DataManagementService.getService(Session.getConnection()).GetProperties(new[] { home }, new[] { "contents" });
+            CollectionAssert.Contains(home.GetProperty("contents").ModelObjectArrayValue, item);
+        }
+
+        [TestMethod]
         public void RefusedLoginGivesNoUser()
         {
             Session session = new Session(ConfigInfos.CreateInstance(ConfigLevel.CUSTOM).TCUrl);
