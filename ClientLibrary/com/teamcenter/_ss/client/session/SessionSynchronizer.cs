@@ -319,50 +319,70 @@ namespace com.teamcenter._ss.client.session
 			long seconds = (System.DateTime.UtcNow.Ticks - ticks0) / ticksPerSec;
 			long originalTimeStamp = seconds;
 			
-			System.Collections.IList sessions = readSessions();
-			for (int i = 0; i < sessions.Count; i++)
+			// The queue is read, pruned and written back while holding a mutex named after the lock
+			// file, so two processes that request at once cannot both find it empty and both take control.
+			System.Threading.Mutex queueMutex = new System.Threading.Mutex(false, cmCacheFileName);
+			try
 			{
-				SessionSyncData ssd = (SessionSyncData) sessions[i];
-				long timeStamp = ssd.getTimeStamp();
-				
-				// Records still ahead of now are kept, and originalTimeStamp ends as the expiry of
-				// the last live record in file order.
-				if (timeStamp > seconds)
-				{
-					com.teamcenter._ss.util.OsUtil.debug("Preserving Port " + ssd.getPortNumber() + " Timeout " + timeStamp);
-					originalTimeStamp = timeStamp;
-				}
-				else
-				{
-					com.teamcenter._ss.util.OsUtil.debug("Throwing out Port " + ssd.getPortNumber() + " Timeout " + timeStamp);
-					// Step back so the record shifted into index i is not skipped.
-					sessions.RemoveAt(i);
-					i--;
-				}
+				queueMutex.WaitOne();
 			}
-			
-			/*
-			* Consume the available Port;
-			* */
+			catch (System.Threading.AbandonedMutexException)
+			{
+				// A process that died while holding it leaves the mutex to this one.
+			}
 			TcpListener instance = null;
-			// A listener is opened only when someone is ahead. With an empty queue the record gets
-			// port 0 and the call returns false at once, holding control.
-			if (sessions.Count != 0)
+			SessionSyncData ownSession;
+			try
 			{
-				// Port 0 asks the OS for a free port. The real port is read back and stored in the
-				// record.
-				instance = new TcpListener(System.Net.IPAddress.Loopback, 0);
-				instance.Start();
-				portNum = ((System.Net.IPEndPoint)instance.LocalEndpoint).Port;
-				com.teamcenter._ss.util.OsUtil.debug("Queueing portNum: " + portNum + " Timeout: " + (originalTimeStamp - seconds));
+				System.Collections.IList sessions = readSessions();
+				for (int i = 0; i < sessions.Count; i++)
+				{
+					SessionSyncData ssd = (SessionSyncData) sessions[i];
+					long timeStamp = ssd.getTimeStamp();
+				
+					// Records still ahead of now are kept, and originalTimeStamp ends as the expiry of
+					// the last live record in file order.
+					if (timeStamp > seconds)
+					{
+						com.teamcenter._ss.util.OsUtil.debug("Preserving Port " + ssd.getPortNumber() + " Timeout " + timeStamp);
+						originalTimeStamp = timeStamp;
+					}
+					else
+					{
+						com.teamcenter._ss.util.OsUtil.debug("Throwing out Port " + ssd.getPortNumber() + " Timeout " + timeStamp);
+						// Step back so the record shifted into index i is not skipped.
+						sessions.RemoveAt(i);
+						i--;
+					}
+				}
+			
+				/*
+				* Consume the available Port;
+				* */
+				// A listener is opened only when someone is ahead. With an empty queue the record gets
+				// port 0 and the call returns false at once, holding control.
+				if (sessions.Count != 0)
+				{
+					// Port 0 asks the OS for a free port. The real port is read back and stored in the
+					// record.
+					instance = new TcpListener(System.Net.IPAddress.Loopback, 0);
+					instance.Start();
+					portNum = ((System.Net.IPEndPoint)instance.LocalEndpoint).Port;
+					com.teamcenter._ss.util.OsUtil.debug("Queueing portNum: " + portNum + " Timeout: " + (originalTimeStamp - seconds));
+				}
+			
+				// Example: now 1000, last live expiry 1030, timeout 60 gives a record expiry of 1090.
+				ownSession = new SessionSyncData(portNum, originalTimeStamp + timeout);
+				sessions.Add(ownSession);
+			
+				// Write the session records.
+				writeSessions(sessions);
 			}
-			
-			// Example: now 1000, last live expiry 1030, timeout 60 gives a record expiry of 1090.
-			SessionSyncData ownSession = new SessionSyncData(portNum, originalTimeStamp + timeout);
-			sessions.Add(ownSession);
-			
-			// Write the session records.
-			writeSessions(sessions);
+			finally
+			{
+				queueMutex.ReleaseMutex();
+				queueMutex.Close();
+			}
 			
 			/*
 			* Listen for a time
